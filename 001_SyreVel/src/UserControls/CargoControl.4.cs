@@ -1,0 +1,527 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using SyreVel.MyInsertface;
+
+namespace SyreVel.UserControls
+{
+    public partial class CargoControl : UserControl, UserControlInterface
+    {
+        /// <summary>
+        /// Builds the cancel request from the form, hands it to allocationAction.DSet and asks
+        /// ReceiveCancel. It returns 1 on success, or 0 after showing errType in a modal. Most
+        /// fields go as empty strings or zero; only member, order index, phone, dates, loading
+        /// time, addresses, vehicle, work type and memo come from the form.
+        /// </summary>
+        private int OrderCancel()
+        {
+            string MemberNum = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
+            string MID = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
+            string OrderIndex = orderIndex;
+            // Name is filled from comboBoxConnectPhone reduced by ToPhoneOnlyNumber, whereas
+            // OrderUpdate uses ConnectPhoneValue.
+            string Name = CyraTro.DRAVIVOConverter.ToPhoneOnlyNumber(this.comboBoxConnectPhone.Text);
+            string TradeType = string.Empty;
+            string OrderType = string.Empty;
+            string OrderTypeDetail = string.Empty;
+            string DeptName = string.Empty;
+            string LoadingArea = string.Empty;
+            string UnloadingArea = string.Empty;
+            string OrderPay = string.Empty;
+            string OrderCharge = string.Empty;
+            int OrderPayIsTex = 0;
+            string LoadingAreaNameDate = dateTimePickerLoadingDate.Value.ToString("yyyy-MM-dd");
+            string LoadingAreaNameTime = string.Empty;
+            // The placeholder checked here is "상차시간", while OrderUpdate checks "선택". A non-empty
+            // hour overrides "오전중"/"오후중", and no ":00" is appended on this path: hour "14" goes as
+            // "14", or "14:30" with checkBoxMin30.
+            if (comboBoxOrderLoadingTimeType.Text != "상차시간")
+            {
+                if (comboBoxOrderLoadingTimeType.Text == "오전중")
+                {
+                    LoadingAreaNameTime = "오전중";
+                }
+                else if (comboBoxOrderLoadingTimeType.Text == "오후중")
+                {
+                    LoadingAreaNameTime = "오후중";
+                }
+                if (comboBoxOrderLoadingTime.Text != "")
+                {
+                    LoadingAreaNameTime = comboBoxOrderLoadingTime.Text;
+                    if (checkBoxMin30.Checked)
+                    {
+                        LoadingAreaNameTime += ":30";
+                    }
+                }
+            }
+            string LoadingAreaNumber = this.textBoxLoadingArea.Text;
+            string UnLoadingAreaNameDate = dateTimePickerUnloadingDate.Value.ToString("yyyy-MM-dd");
+            // The unloading time is always sent empty on cancel.
+            string UnLoadingAreaNameTime = string.Empty;
+            string UnLoadingAreaNumber = this.textBoxUnloadingArea.Text;
+            string LoadingWork = "";
+            string UnLoadingWork = "";
+            string OrderCarryingType = this.comboBoxTon.Text;
+            // Every "만" is removed, not only a trailing one, and the rest is trimmed.
+            string OrderCarryingWeb = this.comboBoxCar.Text.Replace("만", "").Trim();
+            // With several boxes checked, the last checked one in Controls order wins. With none
+            // checked the work type stays an empty string.
+            foreach (Control panel in panelLoadingKind.Controls)
+            {
+                if (panel is CheckBox && ((CheckBox)panel).Checked)
+                {
+                    LoadingWork = ((CheckBox)panel).Text;
+                }
+            }
+            foreach (Control panel in panelUnLoadingKind.Controls)
+            {
+                if (panel is CheckBox && ((CheckBox)panel).Checked)
+                {
+                    UnLoadingWork = ((CheckBox)panel).Text;
+                }
+            }
+            int OrderDistance = 0;
+            string OrderMemo = this.textBoxMemo.Text;
+            string DriverExchange = string.Empty;
+            string OrderEndMemo = "";
+            string CmdType = "0";
+            string OrderCarryingLength = "0";
+            string OrderCarryingTon = "0";
+            int iCmdType = 0;
+            int iOrderCarryingLength = 0;
+            int iOrderCarryingTon = 0;
+            // These parse the constant "0" strings, so the length and ton values sent are always
+            // 0.
+            int.TryParse(CmdType, out iCmdType);
+            int.TryParse(OrderCarryingLength, out iOrderCarryingLength);
+            int.TryParse(OrderCarryingTon, out iOrderCarryingTon);
+
+            string RecvType = "인수증";
+            string CompleteImageIndex = "";
+            string Deadline = string.Empty;
+            string DrawingOrderIndex = string.Empty;
+            string CargoOrderIndex = string.Empty;
+            string DoubleType = string.Empty;
+            string TempType = string.Empty;
+            string CallTransType = string.Empty;
+            string CallServiceCode = string.Empty;
+
+            string AssociatedCompany = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName;
+            string AssociatedCompanyPhoneNumber = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber;
+            int IsOrder = 0;
+
+            // Cancel sends IsMyOrDeputy as 1 and update sends it as 0.
+            int IsMyOrDeputy = 1; // 제휴사등록
+
+            // IsOrder is 1 only when IsAppView equals 1, otherwise 0.
+            if (SyreVel.AccessUserData.AccessUserDataClass.MemberOptionProperty.IsAppView.Equals(1))
+            {
+                IsOrder = 1;
+            }
+
+            // If the DSet overload with the trailing "" argument throws, the same values go to the
+            // overload without it. An exception from that second call reaches the caller.
+            try
+            {
+                allocationAction.DSet(
+                    MemberNum, MID,
+                    OrderIndex, Name, TradeType,
+                    DeptName,
+                    LoadingArea, UnloadingArea,
+                    OrderPay, OrderCharge,
+                    OrderPayIsTex,
+                    LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
+                    UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
+                    LoadingWork, UnLoadingWork,
+                    OrderCarryingType, OrderCarryingWeb,
+                    OrderDistance,
+                    OrderMemo,
+                    DriverExchange,
+                    OrderEndMemo,
+                    iOrderCarryingLength,
+                    iOrderCarryingTon,
+                    RecvType,
+                    CompleteImageIndex,
+                    Deadline,
+                    DrawingOrderIndex,
+                    CargoOrderIndex,
+                    DoubleType,
+                    TempType,
+                    null,
+                    CallTransType,
+                    CallServiceCode,
+                    AssociatedCompany,
+                    AssociatedCompanyPhoneNumber,
+                    IsOrder,
+                    IsMyOrDeputy,
+                    "");
+            }catch(Exception es)
+            {
+                allocationAction.DSet(
+                    MemberNum, MID,
+                    OrderIndex, Name, TradeType,
+                    DeptName,
+                    LoadingArea, UnloadingArea,
+                    OrderPay, OrderCharge,
+                    OrderPayIsTex,
+                    LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
+                    UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
+                    LoadingWork, UnLoadingWork,
+                    OrderCarryingType, OrderCarryingWeb,
+                    OrderDistance,
+                    OrderMemo,
+                    DriverExchange,
+                    OrderEndMemo,
+                    iOrderCarryingLength,
+                    iOrderCarryingTon,
+                    RecvType,
+                    CompleteImageIndex,
+                    Deadline,
+                    DrawingOrderIndex,
+                    CargoOrderIndex,
+                    DoubleType,
+                    TempType,
+                    null,
+                    CallTransType,
+                    CallServiceCode,
+                    AssociatedCompany,
+                    AssociatedCompanyPhoneNumber,
+                    IsOrder,
+                    IsMyOrDeputy);
+            }
+            
+            string errType = "";
+            // Failure text comes back through errType. The cursor is reset to default before the
+            // modal so the wait state does not outlive the failed call.
+            if (!allocationAction.ReceiveCancel(ref errType))
+            {
+                this.Cursor = Cursors.Default;
+
+                SyreVel.MyMessageBox.OKForm frm = new SyreVel.MyMessageBox.OKForm(errType);
+                frm.ShowDialog();
+
+                return 0;
+            }
+            return 1;
+        }
+        /// <summary>
+        /// Checks the dates, prefixes missing regions onto the addresses, sends the order through
+        /// DSet and ReceiveModify, then saves the contact phones. It returns 1 only when every step
+        /// completes. A failed ReceiveModify returns 0 before the phones are saved.
+        /// </summary>
+        private int OrderUpdate()
+        {
+            // Value carries a time of day and Today is midnight, so any time today passes and only
+            // an earlier calendar date is rejected.
+            if (dateTimePickerLoadingDate.Value.CompareTo(DateTime.Today) < 0)
+            {
+                SyreVel.MyMessageBox.OKForm frm = new SyreVel.MyMessageBox.OKForm("상차일이 과거입니다");
+                frm.ShowDialog();
+                return 0;
+            }
+            else if (dateTimePickerLoadingDate.Value.CompareTo(dateTimePickerUnloadingDate.Value) > 0)
+            {
+                SyreVel.MyMessageBox.OKForm frm = new SyreVel.MyMessageBox.OKForm("상차일이 하차일보다 큽니다");
+                frm.ShowDialog();
+                return 0;
+            }
+
+
+            string MemberNum = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
+            string MID = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
+            string OrderIndex = orderIndex;
+            string Name = ConnectPhoneValue;
+            string TradeType = string.Empty;
+            string OrderType = string.Empty;
+            string OrderTypeDetail = string.Empty;
+            string DeptName = string.Empty;
+            string LoadingArea = string.Empty;
+            string UnLoadingArea = string.Empty;
+            string OrderPay = string.Empty;
+            string OrderCharge = string.Empty;
+            int OrderPayIsTex = 0;
+            string LoadingAreaNameDate = dateTimePickerLoadingDate.Value.ToString("yyyy-MM-dd");
+            string LoadingAreaNameTime = string.Empty;
+            // The placeholder here is "선택". A chosen hour always gets minutes: "9" becomes "9:00",
+            // or "9:30" with checkBoxMin30.
+            if (comboBoxOrderLoadingTimeType.Text != "선택")
+            {
+                if (comboBoxOrderLoadingTimeType.Text == "오전중")
+                {
+                    LoadingAreaNameTime = "오전중";
+                }
+                else if (comboBoxOrderLoadingTimeType.Text == "오후중")
+                {
+                    LoadingAreaNameTime = "오후중";
+                }
+                if (comboBoxOrderLoadingTime.Text != "")
+                {
+                    LoadingAreaNameTime = comboBoxOrderLoadingTime.Text;
+                    if (checkBoxMin30.Checked)
+                    {
+                        LoadingAreaNameTime += ":30";
+                    }
+                    else
+                    {
+                        LoadingAreaNameTime += ":00";
+                    }
+                }
+            }
+
+            string UnLoadingAreaNameTime = string.Empty;
+            // Same rule as loading, driven by checkBoxUnMin30.
+            if (comboBoxOrderUnLoadingTimeType.Text != "선택")
+            {
+                if (comboBoxOrderUnLoadingTimeType.Text == "오전중")
+                {
+                    UnLoadingAreaNameTime = "오전중";
+                }
+                else if (comboBoxOrderUnLoadingTimeType.Text == "오후중")
+                {
+                    UnLoadingAreaNameTime = "오후중";
+                }
+                if (comboBoxOrderUnLoadingTime.Text != "")
+                {
+                    UnLoadingAreaNameTime = comboBoxOrderUnLoadingTime.Text;
+                    if (checkBoxUnMin30.Checked)
+                    {
+                        UnLoadingAreaNameTime += ":30";
+                    }
+                    else
+                    {
+                        UnLoadingAreaNameTime += ":00";
+                    }
+                }
+            }
+
+            // The first two characters of each trimmed address must contain a SIDOS entry, so an
+            // entry longer than two characters never matches. On no match, the region picked in
+            // the combo is prepended with a space.
+            bool bLSido = false;
+            bool bUSido = false;
+            string LSiDo = textBoxLoadingArea.Text.Trim().Substring(0, 2);
+            string USiDo = textBoxUnloadingArea.Text.Trim().Substring(0, 2);
+            foreach (var st in SIDOS)
+            {
+                if (LSiDo.Contains(st))
+                {
+                    bLSido = true;
+                    break;
+                }
+            }
+            foreach (var eD in SIDOS)
+            {
+                if (USiDo.Contains(eD))
+                {
+                    bUSido = true;
+                    break;
+                }
+            }
+            // The text boxes are rewritten in place, so the prefixed address is what the user
+            // sees, what DSet sends and what P_Update_OrderSubMemberOrderExtends stores. A second
+            // run finds the prefix and adds nothing.
+            if (!bLSido) { textBoxLoadingArea.Text = comboBoxLSiDo.Text + " " + textBoxLoadingArea.Text; }
+            if (!bUSido) { textBoxUnloadingArea.Text = comboBoxUSiDo.Text + " " + textBoxUnloadingArea.Text; }
+
+            string LoadingAreaNumber = textBoxLoadingArea.Text;
+            string UnLoadingAreaNameDate = dateTimePickerUnloadingDate.Value.ToString("yyyy-MM-dd");
+            string UnLoadingAreaNumber = textBoxUnloadingArea.Text;
+            string LoadingWork = "";
+            string UnLoadingWork = "";
+            string OrderCarryingType = comboBoxTon.Text;
+            string OrderCarryingWeb = comboBoxCar.Text.Replace("만", "").Trim();
+            foreach (Control panel in panelLoadingKind.Controls)
+            {
+                if (panel is CheckBox && ((CheckBox)panel).Checked)
+                {
+                    LoadingWork = ((CheckBox)panel).Text;
+                }
+            }
+            foreach (Control panel in panelUnLoadingKind.Controls)
+            {
+                if (panel is CheckBox && ((CheckBox)panel).Checked)
+                {
+                    UnLoadingWork = ((CheckBox)panel).Text;
+                }
+            }
+            int OrderDistance = 0;
+            OrderDistance = 0;
+            string OrderMemo = "" + textBoxMemo.Text;
+            // OrderWeight takes the argument position where OrderCancel passes OrderEndMemo.
+            string OrderWeight = textBoxWeight.Text;
+            string DriverExchange = "";
+
+            string CmdType = "0";
+            string OrderCarryingLength = "0";
+            string OrderCarryingTon = "0";
+            int iCmdType = 0;
+            int iOrderCarryingLength = 0;
+            int iOrderCarryingTon = 0;
+            int.TryParse(CmdType, out iCmdType);
+            int.TryParse(OrderCarryingLength, out iOrderCarryingLength);
+            int.TryParse(OrderCarryingTon, out iOrderCarryingTon);
+
+            string RecvType = "인수증";
+            string CompleteImageIndex = "";
+            string Deadline = string.Empty;
+            string DrawingOrderIndex = string.Empty;
+            string CargoOrderIndex = string.Empty;
+            string DoubleType = string.Empty;
+            string TempType = string.Empty;
+            string CallTransType = string.Empty;
+            string CallServiceCode = string.Empty;
+
+            string AssociatedCompany = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName;
+            string AssociatedCompanyPhoneNumber = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber;
+            int IsOrder = 0;
+
+            int IsMyOrDeputy = 0;
+
+            if (SyreVel.AccessUserData.AccessUserDataClass.MemberOptionProperty.IsAppView.Equals(1))
+            {
+                IsOrder = 1;
+            }
+
+            // Same fallback as in OrderCancel: a throw from the overload with the trailing ""
+            // resends the values without it.
+            try
+            {
+                allocationAction.DSet(
+                                MemberNum, MID,
+                                OrderIndex, Name, TradeType,
+                                DeptName,
+                                LoadingArea, UnLoadingArea,
+                    OrderPay, OrderCharge,
+                    OrderPayIsTex,
+                                LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
+                                UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
+                                LoadingWork, UnLoadingWork,
+                                OrderCarryingType, OrderCarryingWeb,
+                                OrderDistance,
+                                OrderMemo, 
+                                OrderWeight, DriverExchange,
+                                iOrderCarryingLength,
+                                iOrderCarryingTon,
+                                RecvType,
+                                CompleteImageIndex,
+                                Deadline,
+                                DrawingOrderIndex,
+                                CargoOrderIndex,
+                                DoubleType,
+                                TempType,
+                                null,
+                                CallTransType,
+                                CallServiceCode,
+                                AssociatedCompany,
+                                AssociatedCompanyPhoneNumber,
+                                IsOrder,
+                                IsMyOrDeputy,
+                                "");
+            }
+            catch(Exception es)
+            {
+                allocationAction.DSet(
+                                MemberNum, MID,
+                                OrderIndex, Name, TradeType,
+                                DeptName,
+                                LoadingArea, UnLoadingArea,
+                    OrderPay, OrderCharge,
+                    OrderPayIsTex,
+                                LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
+                                UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
+                                LoadingWork, UnLoadingWork,
+                                OrderCarryingType, OrderCarryingWeb,
+                                OrderDistance,
+                                OrderMemo,
+                                   OrderWeight, DriverExchange,
+                                iOrderCarryingLength,
+                                iOrderCarryingTon,
+                                RecvType,
+                                CompleteImageIndex,
+                                Deadline,
+                                DrawingOrderIndex,
+                                CargoOrderIndex,
+                                DoubleType,
+                                TempType,
+                                null,
+                                CallTransType,
+                                CallServiceCode,
+                                AssociatedCompany,
+                                AssociatedCompanyPhoneNumber,
+                                IsOrder,
+                                IsMyOrDeputy);
+            }
+
+            
+
+			string errType = "";
+			if (!allocationAction.ReceiveModify(ref errType))
+			{
+				this.Cursor = Cursors.Default;
+				SyreVel.MyMessageBox.OKForm frm = new SyreVel.MyMessageBox.OKForm(errType);
+				frm.ShowDialog();
+				return 0;
+			}
+
+            // The phones are reduced to digits and saved only after ReceiveModify succeeded,
+            // together with the addresses as they now stand in the text boxes.
+            string ConnectPhone = CyraTro.DRAVIVOConverter.ToPhoneOnlyNumber(comboBoxConnectPhone.Text);
+            string LoadingAreaConnectPhone = CyraTro.DRAVIVOConverter.ToPhoneOnlyNumber(textBoxLoadingAreaConnectPhone.Text);
+            string UnLoadingAreaConnectPhone = CyraTro.DRAVIVOConverter.ToPhoneOnlyNumber(textBoxUnLoadingAreaConnectPhone.Text);
+            SyreVel.Lib.DBAction.OrderAction.P_Update_OrderSubMemberOrderExtends(orderIndex.ToString(), 
+                ConnectPhone, 
+                LoadingAreaConnectPhone, 
+                UnLoadingAreaConnectPhone,
+                textBoxLoadingArea.Text, 
+                textBoxUnloadingArea.Text
+                    );
+            return 1;
+        }
+
+        private void exDataGridViewList_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Any change to the start date reruns the list search as if the all-states button were
+        /// clicked.
+        /// </summary>
+        private void dateTimePickerSearchDate_ValueChanged(object sender, EventArgs e)
+        {
+            buttonStateAll_Click(null, null);
+        }
+        /// <summary>
+        /// 리스트 검색을 위해서 날짜를 검사해준다
+        /// </summary>
+        /// <returns></returns>
+        private bool SearchDataCheck()
+        {
+            // Returns false when the To date minus the From date exceeds 60 whole days.
+            // TimeSpan.Days truncates, so 60 days 23 hours passes. A To date before the From date
+            // gives negative days and also passes.
+            DateTime nowTime = dateTimePickerSearchDate.Value;
+            TimeSpan tMITimeSpan = dateTimePickerToSearchDate.Value - nowTime;
+            if (tMITimeSpan.Days > 60)
+            {
+                return false;
+            }
+            else
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Disposes the designer components only on explicit disposal, not from the finalizer path.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,1013 @@
+namespace SyreVel.UserControls
+{
+    using SyreVel.AccessUserData;
+    using SyreVel.Lib.DBAction;
+    using SyreVel.MyInsertface;
+    using SyreVel.MyMessageBox;
+    using SyreVel.PopupBox;
+    using SyreVel.Utils;
+    using DorriTec;
+    using CyraTro;
+    using System;
+    using System.Collections;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public partial class CargoControl : UserControl, UserControlInterface
+    {
+        private void dateTimePickerLoadingDate_ValueChanged(object sender, EventArgs e)
+        {
+            this.textBoxLDay.Text = this.dateTimePickerLoadingDate.Value.ToString("dd");
+            // The picker Value is compared for exact equality with midnight today. A value that
+            // carries a time of day matches neither branch and clears both boxes.
+            if (this.dateTimePickerLoadingDate.Value == DateTime.Today)
+            {
+                this.checkBoxLoadingToday.Checked = true;
+            }
+            else if (this.dateTimePickerLoadingDate.Value == DateTime.Today.AddDays(1.0))
+            {
+                this.checkBoxLoadingTomorrow.Checked = true;
+            }
+            else
+            {
+                this.checkBoxLoadingToday.Checked = false;
+                this.checkBoxLoadingTomorrow.Checked = false;
+            }
+            // This keeps the unloading date tied to the loading date while one of the unloading
+            // shortcuts is ticked. For example, with "tomorrow" ticked and loading on the 5th,
+            // unloading moves to the 6th.
+            if (this.checkBoxUnLoadingToday.Checked)
+            {
+                // Setting the unloading date here fires its own ValueChanged handler. That handler
+                // compares it back against the loading date, so the shortcut box stays ticked.
+                this.dateTimePickerUnloadingDate.Value = this.dateTimePickerLoadingDate.Value;
+            }
+            else if (this.checkBoxUnLoadingTomorrow.Checked)
+            {
+                this.dateTimePickerUnloadingDate.Value = this.dateTimePickerLoadingDate.Value.AddDays(1.0);
+            }
+        }
+
+        private void dateTimePickerLoadingDate_Enter(object sender, EventArgs e)
+        {
+            if (this.dateTimePickerLoadingDate.Visible)
+            {
+                // Alt+Down is sent to open the calendar drop-down as soon as the picker gets
+                // focus. The Visible check stops keys from going to a hidden picker.
+                SendKeys.Send("%{down}");
+            }
+        }
+
+        private void dateTimePickerUnloadingDate_CloseUp(object sender, EventArgs e)
+        {
+            // The unloading picker is shown only while its calendar is open. Closing the calendar
+            // hides it again, and the day text box stands in for it.
+            this.dateTimePickerUnloadingDate.Visible = false;
+        }
+
+        private void dateTimePickerUnloadingDate_ValueChanged(object sender, EventArgs e)
+        {
+            this.textBoxUDay.Text = this.dateTimePickerUnloadingDate.Value.ToString("dd");
+            // The unloading shortcuts are measured from the loading date, not from today.
+            // Unloading on the same day ticks "today", and unloading one day later ticks
+            // "tomorrow".
+            if (this.dateTimePickerUnloadingDate.Value == this.dateTimePickerLoadingDate.Value)
+            {
+                this.checkBoxUnLoadingToday.Checked = true;
+            }
+            else if (this.dateTimePickerUnloadingDate.Value == this.dateTimePickerLoadingDate.Value.AddDays(1.0))
+            {
+                this.checkBoxUnLoadingTomorrow.Checked = true;
+            }
+            else
+            {
+                this.checkBoxUnLoadingToday.Checked = false;
+                this.checkBoxUnLoadingTomorrow.Checked = false;
+            }
+        }
+
+        private void dateTimePickerUnloadingDate_Enter(object sender, EventArgs e)
+        {
+            if (this.dateTimePickerUnloadingDate.Visible)
+            {
+                SendKeys.Send("%{down}");
+            }
+        }
+
+        private void OrderReflash()
+        {
+            // The change signal is written before the list reload, so other views can learn that
+            // orders changed.
+            ChangeSignal.P_Insert_ChangeSignal();
+            this.buttonStateAll_Click(this.buttonStateAll, null);
+        }
+
+        private void buttonFavorites_Click(object sender, EventArgs e)
+        {
+            FavoritesListForm form = new FavoritesListForm(this.SidoAreaList);
+            form.ShowDialog();
+            // The wait cursor is set only after the dialog closes, because the dialog is modal. It
+            // covers only the favourite lookup and the form fill.
+            this.Cursor = Cursors.WaitCursor;
+            if (form.Is_OK)
+            {
+                object selectedNum = form.SelectedNum;
+                this.UpdateFavoritesOrderSetting(selectedNum);
+            }
+            this.Cursor = Cursors.Default;
+        }
+
+        private void UpdateFavoritesOrderSetting(object num)
+        {
+            if (num != null)
+            {
+                DataTable table = null;
+                table = OrderAction.P_Select_OrderFavorites_Target(num);
+                if ((table != null) && (table.Rows.Count > 0))
+                {
+                    Order order = new Order(table.Rows[0]);
+                    this.textBoxLoadingArea.Text = order.LoadingArea.ToString();
+                    this.textBoxUnloadingArea.Text = order.UnloadingArea.ToString();
+                    this.comboBoxLSiDo.Text = "";
+                    this.comboBoxUSiDo.Text = "";
+                    // Substring(0, 2) throws if the stored area, after trimming, is shorter than
+                    // two characters. The region match only looks at its first two characters.
+                    string str = this.textBoxLoadingArea.Text.Trim().Substring(0, 2);
+                    string str2 = this.textBoxUnloadingArea.Text.Trim().Substring(0, 2);
+                    // Every entry in SIDOS is tested and the last match wins. If more than one
+                    // entry is contained in the two-character prefix, the later one in the list
+                    // sets the combo.
+                    foreach (string str3 in this.SIDOS)
+                    {
+                        if (str.Contains(str3))
+                        {
+                            this.comboBoxLSiDo.Text = str3;
+                        }
+                    }
+                    foreach (string str4 in this.SIDOS)
+                    {
+                        if (str2.Contains(str4))
+                        {
+                            this.comboBoxUSiDo.Text = str4;
+                        }
+                    }
+                    this.textBoxMemo.Text = order.Memo.ToString();
+                    // Checking these boxes sets the loading and unloading date pickers through
+                    // their own handlers. A favourite therefore always loads as an order for
+                    // today, not for its stored date.
+                    this.checkBoxLoadingToday.Checked = true;
+                    this.checkBoxUnLoadingToday.Checked = true;
+                    object loadingTime = order.LoadingTime;
+                    string source = "";
+                    if (loadingTime != null)
+                    {
+                        source = loadingTime.ToString();
+                    }
+                    // This runs before the 오전중/오후중 test. That test then overwrites the hour with
+                    // "" for those two values, so "시간" survives only when the text is neither one
+                    // of them nor empty.
+                    if (source.Contains(":"))
+                    {
+                        this.comboBoxOrderLoadingTime.Text = source.Split(new char[] { ':' })[0];
+                    }
+                    else
+                    {
+                        this.comboBoxOrderLoadingTime.Text = "시간";
+                    }
+                    if (source.Trim().Equals("오전중"))
+                    {
+                        this.comboBoxOrderLoadingTimeType.Text = "오전중";
+                        this.comboBoxOrderLoadingTime.Text = "";
+                        this.checkBoxMin30.Checked = false;
+                    }
+                    else if (source.Trim().Equals("오후중"))
+                    {
+                        this.comboBoxOrderLoadingTimeType.Text = "오후중";
+                        this.comboBoxOrderLoadingTime.Text = "";
+                        this.checkBoxMin30.Checked = false;
+                    }
+                    else if (!string.IsNullOrEmpty(source.Trim()))
+                    {
+                        // Empty pieces are dropped, so "14:" yields only ["14"]. The minute check
+                        // below is then skipped and checkBoxMin30 keeps its earlier state.
+                        string[] strArray3 = source.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (strArray3.Length != 0)
+                        {
+                            // Hours are compared as text, not as numbers: "09" sorts before "12"
+                            // and gives 오전중, while "12" and anything after it gives 오후중. This
+                            // relies on the stored hour being two digits.
+                            if (string.Compare(strArray3[0], "12") <= -1)
+                            {
+                                this.comboBoxOrderLoadingTimeType.Text = "오전중";
+                            }
+                            else
+                            {
+                                this.comboBoxOrderLoadingTimeType.Text = "오후중";
+                            }
+                            this.comboBoxOrderLoadingTime.Text = strArray3[0];
+                            // Only a minute of exactly "30" ticks the half-hour box. Any other
+                            // minute, such as "00" or "15", clears it.
+                            if (strArray3.Length > 1)
+                            {
+                                if (strArray3[1] == "30")
+                                {
+                                    this.checkBoxMin30.Checked = true;
+                                }
+                                else
+                                {
+                                    this.checkBoxMin30.Checked = false;
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        this.comboBoxOrderLoadingTimeType.Text = "선택";
+                        this.comboBoxOrderLoadingTime.Text = "";
+                        this.checkBoxMin30.Checked = false;
+                    }
+                    object unLoadingTime = order.UnLoadingTime;
+                    string text2 = "";
+                    if (unLoadingTime != null)
+                    {
+                        text2 = unLoadingTime.ToString();
+                    }
+                    if (text2.Contains(":"))
+                    {
+                        this.comboBoxOrderUnLoadingTime.Text = text2.Split(new char[] { ':' })[0];
+                    }
+                    else
+                    {
+                        this.comboBoxOrderUnLoadingTime.Text = "시간";
+                    }
+                    if (text2.Trim().Equals("오전중"))
+                    {
+                        this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
+                        this.comboBoxOrderUnLoadingTime.Text = "";
+                        this.checkBoxUnMin30.Checked = false;
+                    }
+                    else if (text2.Trim().Equals("오후중"))
+                    {
+                        this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
+                        this.comboBoxOrderUnLoadingTime.Text = "";
+                        this.checkBoxUnMin30.Checked = false;
+                    }
+                    else if (!string.IsNullOrEmpty(text2.Trim()))
+                    {
+                        string[] strArray4 = text2.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (strArray4.Length != 0)
+                        {
+                            // The same text comparison as for loading: an unloading hour of "08"
+                            // gives 오전중, and "14" gives 오후중.
+                            if (string.Compare(strArray4[0], "12") <= -1)
+                            {
+                                this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
+                            }
+                            else
+                            {
+                                this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
+                            }
+                            this.comboBoxOrderUnLoadingTime.Text = strArray4[0];
+                            if (strArray4.Length > 1)
+                            {
+                                if (strArray4[1] == "30")
+                                {
+                                    this.checkBoxUnMin30.Checked = true;
+                                }
+                                else
+                                {
+                                    this.checkBoxUnMin30.Checked = false;
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        this.comboBoxOrderUnLoadingTimeType.Text = "선택";
+                        this.comboBoxOrderUnLoadingTime.Text = "";
+                        this.checkBoxUnMin30.Checked = false;
+                    }
+                    // Only one method checkbox is ticked here, and the others are not cleared
+                    // first. A box left ticked from an earlier order stays ticked, unless the
+                    // stored value matches none of the four names.
+                    string text3 = order.LoadingType.ToString();
+                    if (text3 == "지게차")
+                    {
+                        this.checkBoxLoadingTypeJI.Checked = true;
+                    }
+                    else if (text3 == "수작업")
+                    {
+                        this.checkBoxLoadingTypeSu.Checked = true;
+                    }
+                    else if (text3 == "호이스트")
+                    {
+                        this.checkBoxLoadingTypeHo.Checked = true;
+                    }
+                    else if (text3 == "크레인")
+                    {
+                        this.checkBoxLoadingTypeKu.Checked = true;
+                    }
+                    else
+                    {
+                        this.checkBoxLoadingTypeJI.Checked = false;
+                        this.checkBoxLoadingTypeSu.Checked = false;
+                        this.checkBoxLoadingTypeHo.Checked = false;
+                        this.checkBoxLoadingTypeKu.Checked = false;
+                    }
+                    string text4 = order.UnloadingType.ToString();
+                    if (text4 == "지게차")
+                    {
+                        this.checkBoxUnloadingTypeJi.Checked = true;
+                    }
+                    else if (text4 == "수작업")
+                    {
+                        this.checkBoxUnloadingTypeSu.Checked = true;
+                    }
+                    else if (text4 == "호이스트")
+                    {
+                        this.checkBoxUnloadingTypeHo.Checked = true;
+                    }
+                    else if (text4 == "크레인")
+                    {
+                        this.checkBoxUnloadingTypeKu.Checked = true;
+                    }
+                    else
+                    {
+                        this.checkBoxUnloadingTypeJi.Checked = false;
+                        this.checkBoxUnloadingTypeSu.Checked = false;
+                        this.checkBoxUnloadingTypeHo.Checked = false;
+                        this.checkBoxUnloadingTypeKu.Checked = false;
+                    }
+                    object ton = order.Ton;
+                    // Ton and Car are used without a null check. A null value in the loaded order
+                    // throws here.
+                    this.comboBoxTon.Text = ton.ToString();
+                    object car = order.Car;
+                    this.comboBoxCar.Text = car.ToString();
+                    object mix = order.Mix;
+                }
+            }
+        }
+
+        private void buttonFavoritesInsert_Click(object sender, EventArgs e)
+        {
+            OKNOForm form = new OKNOForm("즐겨찾는 화물로 등록하시겠습니까?");
+            form.ShowDialog();
+            if (form.IS_OK && (AccessUserDataClass.MemberProperty != null))
+            {
+                // An area needs at least two characters, because the region checks below take a
+                // two-character prefix.
+                if (string.IsNullOrEmpty(this.textBoxLoadingArea.Text.Trim()) || (this.textBoxLoadingArea.Text.Trim().Length < 2))
+                {
+                    OKForm form2 = new OKForm("상차지를 입력해주세요");
+                    form2.ShowDialog();
+                }
+                else if (string.IsNullOrEmpty(this.textBoxUnloadingArea.Text.Trim()) || (this.textBoxUnloadingArea.Text.Trim().Length < 2))
+                {
+                    OKForm form3 = new OKForm("하차지를 입력해주세요");
+                    form3.ShowDialog();
+                }
+                else
+                {
+                    bool flag = false;
+                    bool flag2 = false;
+                    foreach (string str in this.SIDOS)
+                    {
+                        // First the area text itself is checked for a region prefix. The region
+                        // combo is consulted only when that check fails.
+                        if (this.textBoxLoadingArea.Text.Trim().Substring(0, 2).Contains(str))
+                        {
+                            flag = true;
+                            break;
+                        }
+                    }
+                    foreach (string str2 in this.SIDOS)
+                    {
+                        if (this.textBoxUnloadingArea.Text.Trim().Substring(0, 2).Contains(str2))
+                        {
+                            flag2 = true;
+                            break;
+                        }
+                    }
+                    if (!flag)
+                    {
+                        foreach (string str3 in this.SIDOS)
+                        {
+                            // The combo must hold more than two characters before its prefix is
+                            // tested. A two-character combo value therefore never counts as a
+                            // region here.
+                            if ((this.comboBoxLSiDo.Text.Length > 2) && this.comboBoxLSiDo.Text.Trim().Substring(0, 2).Contains(str3))
+                            {
+                                flag = true;
+                                break;
+                            }
+                        }
+                    }
+                    if (!flag2)
+                    {
+                        foreach (string str4 in this.SIDOS)
+                        {
+                            if ((this.comboBoxUSiDo.Text.Length > 2) && this.comboBoxUSiDo.Text.Trim().Substring(0, 2).Contains(str4))
+                            {
+                                flag2 = true;
+                                break;
+                            }
+                        }
+                    }
+                    // A missing loading region is reported first. The unloading check happens only
+                    // after the loading region passes.
+                    if (!flag)
+                    {
+                        OKForm form4 = new OKForm("상차지 시/도는 필수입니다");
+                        form4.ShowDialog();
+                    }
+                    else if (flag2)
+                    {
+                        int centerNum = AccessUserDataClass.MemberProperty.CenterNum;
+                        int memberNum = AccessUserDataClass.MemberProperty.MemberNum;
+                        string subMemberCode = string.Empty;
+                        string str6 = string.Empty;
+                        string charge = string.Empty;
+                        string tel = string.Empty;
+                        string phone = DRAVIVOConverter.ToPhoneOnlyNumber(this.comboBoxConnectPhone.Text);
+                        string pay = string.Empty;
+                        string pickUpTime = string.Empty;
+                        string unLoadingTime = string.Empty;
+                        string loadingAreaSearchAddress = string.Empty;
+                        string unloadingAreaSearchAddress = string.Empty;
+                        string memberName = string.Empty;
+                        string insertDate = string.Empty;
+                        string loadingDateType = string.Empty;
+                        string loadingDate = string.Empty;
+                        string unloadingDateType = string.Empty;
+                        string unloadingDate = string.Empty;
+                        // When a time is chosen, the hour wins over 오전중/오후중. For example, type 오전중
+                        // with hour "9" and the half-hour box ticked gives "9:30". The period word
+                        // is stored only when no hour is chosen.
+                        if (this.comboBoxOrderLoadingTimeType.Text != "선택")
+                        {
+                            if (this.comboBoxOrderLoadingTimeType.Text == "오전중")
+                            {
+                                pickUpTime = "오전중";
+                            }
+                            else if (this.comboBoxOrderLoadingTimeType.Text == "오후중")
+                            {
+                                pickUpTime = "오후중";
+                            }
+                            if (this.comboBoxOrderLoadingTime.Text != "")
+                            {
+                                pickUpTime = this.comboBoxOrderLoadingTime.Text;
+                                if (this.checkBoxMin30.Checked)
+                                {
+                                    pickUpTime = pickUpTime + ":30";
+                                }
+                                else
+                                {
+                                    pickUpTime = pickUpTime + ":00";
+                                }
+                            }
+                        }
+                        if (this.comboBoxOrderUnLoadingTimeType.Text != "선택")
+                        {
+                            if (this.comboBoxOrderUnLoadingTimeType.Text == "오전중")
+                            {
+                                unLoadingTime = "오전중";
+                            }
+                            else if (this.comboBoxOrderUnLoadingTimeType.Text == "오후중")
+                            {
+                                unLoadingTime = "오후중";
+                            }
+                            if (this.comboBoxOrderUnLoadingTime.Text != "")
+                            {
+                                unLoadingTime = this.comboBoxOrderUnLoadingTime.Text;
+                                if (this.checkBoxUnMin30.Checked)
+                                {
+                                    unLoadingTime = unLoadingTime + ":30";
+                                }
+                                else
+                                {
+                                    unLoadingTime = unLoadingTime + ":00";
+                                }
+                            }
+                        }
+                        // The flags are reset and the region test is repeated on the area text
+                        // alone. This decides whether the combo region must be put in front of the
+                        // text.
+                        flag = false;
+                        flag2 = false;
+                        string str8 = this.textBoxLoadingArea.Text.Trim().Substring(0, 2);
+                        string source = this.textBoxUnloadingArea.Text.Trim().Substring(0, 2);
+                        foreach (string str9 in this.SIDOS)
+                        {
+                            if (str8.Contains(str9))
+                            {
+                                flag = true;
+                                break;
+                            }
+                        }
+                        foreach (string str10 in this.SIDOS)
+                        {
+                            if (source.Contains(str10))
+                            {
+                                flag2 = true;
+                                break;
+                            }
+                        }
+                        if (!flag)
+                        {
+                            // The region is written into the visible text box as well as into the
+                            // saved value. The user sees "region area" after saving.
+                            this.textBoxLoadingArea.Text = this.comboBoxLSiDo.Text + " " + this.textBoxLoadingArea.Text;
+                        }
+                        if (!flag2)
+                        {
+                            this.textBoxUnloadingArea.Text = this.comboBoxUSiDo.Text + " " + this.textBoxUnloadingArea.Text;
+                        }
+                        string loadingArea = this.textBoxLoadingArea.Text;
+                        string unloadingArea = this.textBoxUnloadingArea.Text;
+                        string loadingType = "";
+                        string unLoadingType = "";
+                        string weight = this.comboBoxTon.Text;
+                        string lCar = this.comboBoxCar.Text;
+                        // Each panel is scanned and the last ticked checkbox in control order
+                        // gives the method. If none is ticked, an empty string is saved.
+                        foreach (Control control in this.panelLoadingKind.Controls)
+                        {
+                            if ((control is CheckBox) && ((CheckBox)control).Checked)
+                            {
+                                loadingType = ((CheckBox)control).Text;
+                            }
+                        }
+                        foreach (Control control2 in this.panelUnLoadingKind.Controls)
+                        {
+                            if ((control2 is CheckBox) && ((CheckBox)control2).Checked)
+                            {
+                                unLoadingType = ((CheckBox)control2).Text;
+                            }
+                        }
+                        int regualtion = 0;
+                        string addMemo = "" + this.textBoxMemo.Text;
+                        string pay2 = string.Empty;
+                        string orderShowDivision = "";
+                        string relayNum = "0";
+                        string str26 = "0";
+                        string str27 = "0";
+                        int outMoney = 0;
+                        int outPayMoney = 0;
+                        int outAfterMoney = 0;
+                        // These parse the fixed "0" strings, so all three amounts are always saved
+                        // as 0 for a favourite.
+                        int.TryParse(relayNum, out outMoney);
+                        int.TryParse(str26, out outPayMoney);
+                        int.TryParse(str27, out outAfterMoney);
+                        object orderPaymentData = "인수증";
+                        string detailAddMemo = string.Empty;
+                        string recognitionMemo = string.Empty;
+                        string loadingConnectPhone = string.Empty;
+                        string unLoadingConnectPhone = string.Empty;
+                        string memo = string.Empty;
+                        // The favourite is stamped with today's date for both the insert and the
+                        // loading date. Any chosen date on the form is not stored with it.
+                        OrderAction.P_Insert_OrderFavorites(centerNum, memberNum, DateTime.Today.ToString("yyyy-MM-dd"), loadingArea, unloadingArea, DateTime.Today.ToString("yyyy-MM-dd"), pickUpTime, unLoadingTime, loadingType, unLoadingType, weight, lCar, regualtion, orderShowDivision, outMoney, outPayMoney, outAfterMoney, addMemo, orderPaymentData, "");
+                        OKForm form5 = new OKForm("즐겨찾기 등록 완료");
+                        form5.ShowDialog();
+                    }
+                    else
+                    {
+                        OKForm form4 = new OKForm("하차지 시/도는 필수입니다");
+                        form4.ShowDialog();
+                    }
+                }
+            }
+        }
+
+        private void buttonOpenExcel_Click(object sender, EventArgs e)
+        {
+            ExcelOutForm form = new ExcelOutForm(this.exDataGridViewList);
+            form.ShowDialog();
+        }
+
+        private void buttonCargoLegth_Click(object sender, EventArgs e)
+        {
+            // The chart image is fetched from the centre storage address of the signed-in user. It
+            // is shown in a modeless window.
+            string str = (AccessUserDataClass.CenterStorageURLProperty.CenterUrl) + "/PC/Shipper/적재함/Image/CargoLength.png";
+            new WebImageShowForm("화물차 적재함 참고표", str).Show();
+        }
+
+        private void buttonStateAll_Click(object sender, EventArgs e)
+        {
+            // SearchDataCheck gates the query, and the message states a 60-day limit on the date
+            // range.
+            if (!this.SearchDataCheck())
+            {
+                new OKForm("날짜는 최대 60일간만 조회가능합니다.").ShowDialog();
+            }
+            else
+            {
+                this.Cursor = Cursors.WaitCursor;
+                object[] objArray = new object[] { this.exDataGridViewList, this.dateTimePickerSearchDate.Value.ToString("yyyy-MM-dd"), this.dateTimePickerToSearchDate.Value.ToString("yyyy-MM-dd") };
+                // While a search is still running, a second click starts nothing. The button is
+                // still coloured as if it were pressed.
+                if (!this.backgroundWorker1.IsBusy)
+                {
+                    // The text filter box is cleared because a reload replaces the DataSource, and
+                    // any earlier RowFilter no longer applies.
+                    this.textBoxDriverSearchValue.Text = "";
+                    this.backgroundWorker1.RunWorkerAsync(objArray);
+                }
+                this.buttonStateAll.ForeColor = Color.Crimson;
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        private void exDataGridViewList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Only non-empty DriverPhone cells are reformatted. FormattingApplied stops the grid
+            // from applying its own formatting afterwards.
+            if (((this.exDataGridViewList.Columns[e.ColumnIndex].Name == "DriverPhone") && (e.Value != null)) && (e.Value.ToString() != ""))
+            {
+                e.Value = DRAVIVOConverter.GHP(e.Value);
+                e.FormattingApplied = true;
+            }
+        }
+
+        private void exDataGridViewList_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewRow row in (IEnumerable)this.exDataGridViewList.Rows)
+            {
+                object obj2 = row.Cells["Condition"].Value;
+                if (obj2 != null)
+                {
+                    // Condition values 1, 2 and 3 are compared as boxed ints. A Condition column
+                    // of another numeric type, such as long, would match none of them.
+                    if (obj2.Equals(1))
+                    {
+                        row.DefaultCellStyle.BackColor = Color.Yellow;
+                    }
+                    // This is a separate if rather than else-if. Row colours are set once per
+                    // binding and are not reset, so a row keeps styles already set on it.
+                    if (obj2.Equals(2))
+                    {
+                        row.DefaultCellStyle.ForeColor = Color.Black;
+                        row.DefaultCellStyle.BackColor = Color.Gainsboro;
+                    }
+                    else if (obj2.Equals(3))
+                    {
+                        row.DefaultCellStyle.ForeColor = Color.Red;
+                        row.DefaultCellStyle.BackColor = Color.White;
+                    }
+                }
+            }
+        }
+
+        private void exDataGridViewList_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                this.Cursor = Cursors.WaitCursor;
+                // The row's OrderIndex is kept in a field, so later actions act on the last
+                // clicked order.
+                this.orderIndex = this.exDataGridViewList.Rows[e.RowIndex].Cells["OrderIndex"].Value;
+                this.UpdateOrderSetting();
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        private void UpdateOrderSetting()
+        {
+            if (this.orderIndex != null)
+            {
+                DataTable table = OrderAction.P_Select_Order_Target(this.orderIndex);
+                if ((table != null) && (table.Rows.Count > 0))
+                {
+                    this.orderProperty = new Order(table.Rows[0]);
+                    this.textBoxLoadingArea.Text = this.orderProperty.LoadingArea.ToString();
+                    this.textBoxUnloadingArea.Text = this.orderProperty.UnloadingArea.ToString();
+                    // Convert.ToDateTime throws on a null-free but unparseable value. It returns
+                    // DateTime.MinValue for null, which is below the picker's minimum.
+                    DateTime time = Convert.ToDateTime(this.orderProperty.LoadingDate);
+                    DateTime time2 = Convert.ToDateTime(this.orderProperty.UnloadingDate);
+                    // Setting the loading date first lets its handler run with the old unloading
+                    // date. The unloading date is then set and its shortcut boxes are worked out
+                    // again against the new loading date.
+                    this.dateTimePickerLoadingDate.Value = time;
+                    this.dateTimePickerUnloadingDate.Value = time2;
+                    this.comboBoxLSiDo.Text = "";
+                    this.comboBoxUSiDo.Text = "";
+                    this.textBoxMemo.Text = this.orderProperty.Memo.ToString();
+                    this.textBoxWeight.Text = this.orderProperty.Weight.ToString();
+                    object loadingTime = this.orderProperty.LoadingTime;
+                    string source = "";
+                    if (loadingTime != null)
+                    {
+                        source = loadingTime.ToString();
+                    }
+                    if (source.Contains(":"))
+                    {
+                        this.comboBoxOrderLoadingTime.Text = source.Split(new char[] { ':' })[0];
+                    }
+                    else
+                    {
+                        this.comboBoxOrderLoadingTime.Text = "시간";
+                    }
+                    if (source.Trim().Equals("오전중"))
+                    {
+                        this.comboBoxOrderLoadingTimeType.Text = "오전중";
+                        this.comboBoxOrderLoadingTime.Text = "";
+                        this.checkBoxMin30.Checked = false;
+                    }
+                    else if (source.Trim().Equals("오후중"))
+                    {
+                        this.comboBoxOrderLoadingTimeType.Text = "오후중";
+                        this.comboBoxOrderLoadingTime.Text = "";
+                        this.checkBoxMin30.Checked = false;
+                    }
+                    else if (!string.IsNullOrEmpty(source.Trim()))
+                    {
+                        string[] strArray2 = source.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (strArray2.Length != 0)
+                        {
+                            // The hour is compared as text, so a stored "11:30" gives "11" < "12"
+                            // and selects 오전중, while "13:00" selects 오후중.
+                            if (string.Compare(strArray2[0], "12") <= -1)
+                            {
+                                this.comboBoxOrderLoadingTimeType.Text = "오전중";
+                            }
+                            else
+                            {
+                                this.comboBoxOrderLoadingTimeType.Text = "오후중";
+                            }
+                            this.comboBoxOrderLoadingTime.Text = strArray2[0];
+                            if (strArray2.Length > 1)
+                            {
+                                if (strArray2[1] == "30")
+                                {
+                                    this.checkBoxMin30.Checked = true;
+                                }
+                                else
+                                {
+                                    this.checkBoxMin30.Checked = false;
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        this.comboBoxOrderLoadingTimeType.Text = "선택";
+                        this.comboBoxOrderLoadingTime.Text = "";
+                        this.checkBoxMin30.Checked = false;
+                    }
+                    object unLoadingTime = this.orderProperty.UnLoadingTime;
+                    string text2 = "";
+                    if (unLoadingTime != null)
+                    {
+                        text2 = unLoadingTime.ToString();
+                    }
+                    if (text2.Contains(":"))
+                    {
+                        this.comboBoxOrderUnLoadingTime.Text = text2.Split(new char[] { ':' })[0];
+                    }
+                    else
+                    {
+                        this.comboBoxOrderUnLoadingTime.Text = "시간";
+                    }
+                    if (text2.Trim().Equals("오전중"))
+                    {
+                        this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
+                        this.comboBoxOrderUnLoadingTime.Text = "";
+                        this.checkBoxUnMin30.Checked = false;
+                    }
+                    else if (text2.Trim().Equals("오후중"))
+                    {
+                        this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
+                        this.comboBoxOrderUnLoadingTime.Text = "";
+                        this.checkBoxUnMin30.Checked = false;
+                    }
+                    else if (!string.IsNullOrEmpty(text2.Trim()))
+                    {
+                        string[] strArray3 = text2.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (strArray3.Length != 0)
+                        {
+                            // The same text comparison for the unloading hour: "10" gives 오전중, and
+                            // "12" or later gives 오후중.
+                            if (string.Compare(strArray3[0], "12") <= -1)
+                            {
+                                this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
+                            }
+                            else
+                            {
+                                this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
+                            }
+                            this.comboBoxOrderUnLoadingTime.Text = strArray3[0];
+                            if (strArray3.Length > 1)
+                            {
+                                if (strArray3[1] == "30")
+                                {
+                                    this.checkBoxUnMin30.Checked = true;
+                                }
+                                else
+                                {
+                                    this.checkBoxUnMin30.Checked = false;
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        this.comboBoxOrderUnLoadingTimeType.Text = "선택";
+                        this.comboBoxOrderUnLoadingTime.Text = "";
+                        this.checkBoxUnMin30.Checked = false;
+                    }
+                    string text3 = this.orderProperty.LoadingType.ToString();
+                    if (text3 == "지게차")
+                    {
+                        this.checkBoxLoadingTypeJI.Checked = true;
+                    }
+                    else if (text3 == "수작업")
+                    {
+                        this.checkBoxLoadingTypeSu.Checked = true;
+                    }
+                    else if (text3 == "호이스트")
+                    {
+                        this.checkBoxLoadingTypeHo.Checked = true;
+                    }
+                    else if (text3 == "크레인")
+                    {
+                        this.checkBoxLoadingTypeKu.Checked = true;
+                    }
+                    else
+                    {
+                        this.checkBoxLoadingTypeJI.Checked = false;
+                        this.checkBoxLoadingTypeSu.Checked = false;
+                        this.checkBoxLoadingTypeHo.Checked = false;
+                        this.checkBoxLoadingTypeKu.Checked = false;
+                    }
+                    string text4 = this.orderProperty.UnloadingType.ToString();
+                    if (text4 == "지게차")
+                    {
+                        this.checkBoxUnloadingTypeJi.Checked = true;
+                    }
+                    else if (text4 == "수작업")
+                    {
+                        this.checkBoxUnloadingTypeSu.Checked = true;
+                    }
+                    else if (text4 == "호이스트")
+                    {
+                        this.checkBoxUnloadingTypeHo.Checked = true;
+                    }
+                    else if (text4 == "크레인")
+                    {
+                        this.checkBoxUnloadingTypeKu.Checked = true;
+                    }
+                    else
+                    {
+                        this.checkBoxUnloadingTypeJi.Checked = false;
+                        this.checkBoxUnloadingTypeSu.Checked = false;
+                        this.checkBoxUnloadingTypeHo.Checked = false;
+                        this.checkBoxUnloadingTypeKu.Checked = false;
+                    }
+                    object ton = this.orderProperty.Ton;
+                    this.comboBoxTon.Text = ton.ToString();
+                    object car = this.orderProperty.Car;
+                    this.comboBoxCar.Text = car.ToString();
+                    object mix = this.orderProperty.Mix;
+                    this.ConnectPhoneValue = this.orderProperty.ConnectPhone;
+                    this.comboBoxConnectPhone.Text = "";
+                    this.textBoxLoadingAreaConnectPhone.Text = "";
+                    this.textBoxUnLoadingAreaConnectPhone.Text = "";
+                    int num = -1;
+                    // The extra contact details are read only when GetOrderCondtion returns true.
+                    // Otherwise the three phone fields stay cleared.
+                    if (OrderConditionCheck.GetOrderCondtion(this.orderIndex, out num))
+                    {
+                        table = OrderAction.P_Select_OrderSubMemberOrderExtends(this.orderIndex);
+                        if ((table != null) && (table.Rows.Count > 0))
+                        {
+                            this.comboBoxConnectPhone.Text = DRAVIVOConverter.GHP(table.Rows[0]["InsertMemberConnectPhone"]);
+                            this.textBoxLoadingAreaConnectPhone.Text = DRAVIVOConverter.GHP(table.Rows[0]["LoadingAreaConnectPhone"]);
+                            this.textBoxUnLoadingAreaConnectPhone.Text = DRAVIVOConverter.GHP(table.Rows[0]["UnLoadingAreaConnectPhone"]);
+                            // When the extended record exists, its areas replace the ones set
+                            // above from the order row.
+                            this.textBoxLoadingArea.Text = table.Rows[0]["LoadingArea"].ToString();
+                            this.textBoxUnloadingArea.Text = table.Rows[0]["UnLoadingArea"].ToString();
+                        }
+                    }
+                }
+            }
+        }
+
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            object[] argument = e.Argument as object[];
+            DataGridView dataGridView = argument[0] as DataGridView;
+            object obj2 = argument[1];
+            object obj3 = argument[2];
+            DataTable table = null;
+            // This runs off the UI thread. The grid is only passed through in the result and is
+            // never touched here. MemberProperty must be set before a search starts.
+            table = OrderAction.P_Select_Order_Shipper_Mini_All(AccessUserDataClass.MemberProperty.MemberNum, obj2, obj3);
+            object[] objArray2 = new object[] { dataGridView, table, null };
+            e.Result = objArray2;
+        }
+
+        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                // Any failure, including an exception raised in DoWork, makes e.Result throw. The
+                // empty catch then leaves the grid unchanged and skips buttonClear_Click.
+                object[] result = e.Result as object[];
+                DataGridView view = result[0] as DataGridView;
+                DataTable table = result[1] as DataTable;
+                if (view != null)
+                {
+                    view.DataSource = table;
+                }
+                // The entry form is cleared after every reload, so no stale order stays selected
+                // against the new list.
+                this.buttonClear_Click(null, null);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void buttonDriverSearch_Click(object sender, EventArgs e)
+        {
+            string str = this.textBoxDriverSearchValue.Text;
+            string str2 = "";
+            // Characters that are special in DataView LIKE patterns, and quote characters, are
+            // removed before the text is placed inside the filter string.
+            str = str.Replace("%", "").Replace("[", "").Replace("]", "").Replace("^", "").Replace("\"", "").Replace("'", "");
+            str2 = "( LoadingArea LIKE '%" + str + "%' )";
+            str2 = str2 + "OR ( UnloadingArea LIKE '%" + str + "%' )";
+            str2 = str2 + "OR ( DriverPhone LIKE '%" + str + "%' )";
+            str2 = str2 + "OR ( CarNumber LIKE '%" + str + "%' )";
+            // Ton is matched with LIKE. The filter applies to the column as the DataTable holds
+            // it.
+            str2 = str2 + "OR ( Ton LIKE '%" + str + "%' )";
+            str2 = str2 + "OR ( Car LIKE '%" + str + "%' )";
+            str2 = str2 + "OR ( Memo LIKE '%" + str + "%' )";
+            // An empty search text, or one that is empty after stripping, removes the filter and
+            // shows every row.
+            if ((this.exDataGridViewList.DataSource != null) && !string.IsNullOrEmpty(str))
+            {
+                ((DataTable)this.exDataGridViewList.DataSource).DefaultView.RowFilter = str2;
+            }
+            else if (this.exDataGridViewList.DataSource != null)
+            {
+                ((DataTable)this.exDataGridViewList.DataSource).DefaultView.RowFilter = "";
+            }
+            this.buttonClear_Click(null, null);
+        }
+
+        private void textBoxDriverSearchValue_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                this.buttonDriverSearch_Click(null, null);
+            }
+        }
+
+        private void buttonMapOpen_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            MapForm form = new MapForm();
+            if (string.IsNullOrEmpty(this.comboBoxLSiDo.Text))
+            {
+                form.loading = this.textBoxLoadingArea.Text;
+            }
+            else
+            {
+                // Any region name already in the area text is removed, so the map address holds
+                // the region only once. For example, region "서울" with area "서울 강남" gives "서울 강남".
+                form.loading = this.comboBoxLSiDo.Text + " " + this.textBoxLoadingArea.Text.Replace(this.comboBoxLSiDo.Text, "").Trim();
+            }
+            if (string.IsNullOrEmpty(this.comboBoxUSiDo.Text))
+            {
+                form.unLoading = this.textBoxUnloadingArea.Text;
+            }
+            else
+            {
+                form.unLoading = this.comboBoxUSiDo.Text + " " + this.textBoxUnloadingArea.Text.Replace(this.comboBoxUSiDo.Text, "").Trim();
+            }
+            form.Show();
+            this.Cursor = Cursors.Default;
+        }
+
+        private void buttonAddArea_Click(object sender, EventArgs e)
+        {
+            SidoAreaCustomForm form = new SidoAreaCustomForm();
+            form.ShowDialog();
+        }
+
+        private void textBoxLoadingArea_TextChanged(object sender, EventArgs e)
+        {
+            // The area list is reloaded on every keystroke, and also whenever code sets this text.
+            this.LoadingAreaLoadList();
+        }
+    }
+}
