@@ -237,7 +237,7 @@ namespace SyreVelStarter
 
         private static string EnsureUnderStartupPath(string path)
         {
-            string basePath = Path.GetFullPath(Application.StartupPath).TrimEnd('\\') + @"\";
+            string basePath = Path.GetFullPath(Application.StartupPath + @"\");
             string fullPath = Path.GetFullPath(path);
             if (!fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
             {
