@@ -30,6 +30,16 @@ namespace SyreVel.Tests
             return dir;
         }
 
+        /// <summary>Points the web-service stand-in at a fresh copy of its seed data.</summary>
+        public static void FreshData()
+        {
+            string file = Path.Combine(TempDir(), "StubData.xml");
+            File.Copy(Path.Combine(Root, "stubs", "WebServices", "StubData.xml"), file);
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(CyraTro.DBCommonAction).Assembly
+                .GetType("CyraTro.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["StubDataFile"] = file;
+        }
+
         public static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
