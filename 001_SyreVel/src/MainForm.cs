@@ -5,10 +5,7 @@ using System.IO;
 using System.Drawing;
 using SyreVel.MyMessageBox;
 using SyreVel.MyInsertface;
-using CyraTro.ConstClass;
-using DorriTec.Model;
 using CyraTro;
-using CyraTro.Models;
 using SyreVel.AccessUserData;
 
 namespace SyreVel

@@ -2,16 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SyreVel.MyMessageBox;
-using Alliances.UtilityLib.Providers;
-using APIModules.OrderProperty;
 using SyreVel.Lib.DBAction;
 using System.Data;
 using SyreVel.AccessUserData;
-using APIModules.MemberProperty;
 using CyraTro;
 using SyreVel.Utils;
 using SyreVel.MyInsertface;
-using APIModules.TransferConditionKettle.Internals;
 
 namespace SyreVel.UserControls
 {
@@ -567,7 +563,7 @@ namespace SyreVel.UserControls
             try
             {
 
-                this.allocationAction.DSet(CustomerCode, ChargeMemberCode, ChargeName, ChargePhone, ChargeEtc,
+                this.allocationAction.DataSet(CustomerCode, ChargeMemberCode, ChargeName, ChargePhone, ChargeEtc,
                     Farecategory, Vehicle, Vehicle_Kind, Refrigerated, Option, fly, LoadingDate, LoadingTimeStr,
                     LoadingArea, UnloadingDate, UnloadingTimeStr, UnloadingArea, LoadingKind, UnLoadingKind, Ton, Car, Heightlift, Shipment_Gubun,
                     Mount, Leason, DeductionInt, AssociatedFeeInt, Kind, Tel_Receptionist,
@@ -578,7 +574,7 @@ namespace SyreVel.UserControls
             catch (Exception ex)
             {
 
-                this.allocationAction.DSet(CustomerCode, ChargeMemberCode, ChargeName, ChargePhone, ChargeEtc,
+                this.allocationAction.DataSet(CustomerCode, ChargeMemberCode, ChargeName, ChargePhone, ChargeEtc,
                     Farecategory, Vehicle, Vehicle_Kind, Refrigerated, Option, fly, LoadingDate, LoadingTimeStr,
                     LoadingArea, UnloadingDate, UnloadingTimeStr, UnloadingArea, LoadingKind, UnLoadingKind, Ton, Car, Heightlift, Shipment_Gubun,
                     Mount, Leason, DeductionInt, AssociatedFeeInt, Kind, Tel_Receptionist,

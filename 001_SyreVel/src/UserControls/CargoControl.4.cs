@@ -8,16 +8,16 @@ namespace SyreVel.UserControls
     public partial class CargoControl : UserControl, UserControlInterface
     {
         /// <summary>
-        /// Builds the cancel request from the form, hands it to allocationAction.DSet and asks
+        /// Builds the cancel request from the form, hands it to allocationAction.DataSet and asks
         /// ReceiveCancel. It returns 1 on success, or 0 after showing errType in a modal. Most
         /// fields go as empty strings or zero; only member, order index, phone, dates, loading
         /// time, addresses, vehicle, work type and memo come from the form.
         /// </summary>
         private int OrderCancel()
         {
-            string MemberNum = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
-            string MID = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
-            string OrderIndex = orderIndex;
+            string MemberNum = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
+            string MID = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
+            string OrderIndex = Convert.ToString(orderIndex);
             // Name is filled from comboBoxConnectPhone reduced by ToPhoneOnlyNumber, whereas
             // OrderUpdate uses ConnectPhoneValue.
             string Name = CyraTro.DRAVIVOConverter.ToPhoneOnlyNumber(this.comboBoxConnectPhone.Text);
@@ -106,8 +106,8 @@ namespace SyreVel.UserControls
             string CallTransType = string.Empty;
             string CallServiceCode = string.Empty;
 
-            string AssociatedCompany = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName;
-            string AssociatedCompanyPhoneNumber = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber;
+            string AssociatedCompany = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName);
+            string AssociatedCompanyPhoneNumber = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber);
             int IsOrder = 0;
 
             // Cancel sends IsMyOrDeputy as 1 and update sends it as 0.
@@ -119,11 +119,11 @@ namespace SyreVel.UserControls
                 IsOrder = 1;
             }
 
-            // If the DSet overload with the trailing "" argument throws, the same values go to the
+            // If the DataSet overload with the trailing "" argument throws, the same values go to the
             // overload without it. An exception from that second call reaches the caller.
             try
             {
-                allocationAction.DSet(
+                allocationAction.DataSet(
                     MemberNum, MID,
                     OrderIndex, Name, TradeType,
                     DeptName,
@@ -157,7 +157,7 @@ namespace SyreVel.UserControls
                     "");
             }catch(Exception es)
             {
-                allocationAction.DSet(
+                allocationAction.DataSet(
                     MemberNum, MID,
                     OrderIndex, Name, TradeType,
                     DeptName,
@@ -206,7 +206,7 @@ namespace SyreVel.UserControls
         }
         /// <summary>
         /// Checks the dates, prefixes missing regions onto the addresses, sends the order through
-        /// DSet and ReceiveModify, then saves the contact phones. It returns 1 only when every step
+        /// DataSet and ReceiveModify, then saves the contact phones. It returns 1 only when every step
         /// completes. A failed ReceiveModify returns 0 before the phones are saved.
         /// </summary>
         private int OrderUpdate()
@@ -227,10 +227,10 @@ namespace SyreVel.UserControls
             }
 
 
-            string MemberNum = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
-            string MID = SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum;
-            string OrderIndex = orderIndex;
-            string Name = ConnectPhoneValue;
+            string MemberNum = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
+            string MID = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
+            string OrderIndex = Convert.ToString(orderIndex);
+            string Name = Convert.ToString(ConnectPhoneValue);
             string TradeType = string.Empty;
             string OrderType = string.Empty;
             string OrderTypeDetail = string.Empty;
@@ -318,7 +318,7 @@ namespace SyreVel.UserControls
                 }
             }
             // The text boxes are rewritten in place, so the prefixed address is what the user
-            // sees, what DSet sends and what P_Update_OrderSubMemberOrderExtends stores. A second
+            // sees, what DataSet sends and what P_Update_OrderSubMemberOrderExtends stores. A second
             // run finds the prefix and adds nothing.
             if (!bLSido) { textBoxLoadingArea.Text = comboBoxLSiDo.Text + " " + textBoxLoadingArea.Text; }
             if (!bUSido) { textBoxUnloadingArea.Text = comboBoxUSiDo.Text + " " + textBoxUnloadingArea.Text; }
@@ -371,8 +371,8 @@ namespace SyreVel.UserControls
             string CallTransType = string.Empty;
             string CallServiceCode = string.Empty;
 
-            string AssociatedCompany = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName;
-            string AssociatedCompanyPhoneNumber = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber;
+            string AssociatedCompany = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName);
+            string AssociatedCompanyPhoneNumber = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber);
             int IsOrder = 0;
 
             int IsMyOrDeputy = 0;
@@ -386,7 +386,7 @@ namespace SyreVel.UserControls
             // resends the values without it.
             try
             {
-                allocationAction.DSet(
+                allocationAction.DataSet(
                                 MemberNum, MID,
                                 OrderIndex, Name, TradeType,
                                 DeptName,
@@ -420,7 +420,7 @@ namespace SyreVel.UserControls
             }
             catch(Exception es)
             {
-                allocationAction.DSet(
+                allocationAction.DataSet(
                                 MemberNum, MID,
                                 OrderIndex, Name, TradeType,
                                 DeptName,

@@ -525,6 +525,7 @@ namespace SyreVel.UserControls
             this.dateTimePickerSearchDate.Name = "dateTimePickerSearchDate";
             this.dateTimePickerSearchDate.Size = new System.Drawing.Size(127, 26);
             this.dateTimePickerSearchDate.TabIndex = 0;
+            this.dateTimePickerSearchDate.ValueChanged += new EventHandler(this.dateTimePickerSearchDate_ValueChanged);
             // 
             // buttonCancel
             // 
@@ -1123,7 +1124,6 @@ namespace SyreVel.UserControls
             this.textBoxWeight.TabIndex = 1116;
             this.textBoxWeight.Tag = "";
             this.textBoxWeight.TextAlign = HorizontalAlignment.Right;
-            this.textBoxWeight.Click += new EventHandler(this.textBoxLDay_Click);
             // 
             // label19
             // 

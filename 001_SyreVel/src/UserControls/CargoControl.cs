@@ -10,6 +10,8 @@ namespace SyreVel.UserControls
     using CyraTro;
     using System;
     using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
@@ -17,6 +19,314 @@ namespace SyreVel.UserControls
 
     public partial class CargoControl : UserControl, UserControlInterface
     {
+        #region 상태값
+        /// <summary>
+        /// 시/도 목록 (comboBoxLSiDo 의 항목)
+        /// </summary>
+        private List<string> SIDOS;
+
+        /// <summary>
+        /// 주소 자동완성 목록 (공통 지역 + 회원이 추가한 지역)
+        /// </summary>
+        private List<SidoAreaType> SidoAreaList = new List<SidoAreaType>();
+
+        /// <summary>
+        /// 목록에서 선택한 화물
+        /// </summary>
+        private object orderIndex = null;
+        private Order orderProperty = null;
+        private object ConnectPhoneValue = null;
+
+        /// <summary>
+        /// 화물 등록/수정/취소 전송
+        /// </summary>
+        private DBAllocationAction allocationAction = new DBAllocationAction();
+
+        private OrderConditionCheckClass OrderConditionCheck = new OrderConditionCheckClass();
+        #endregion
+
+        #region UserControlInterface
+        public event EventHandler ChangeForm;
+        public event EventHandler LoginForm;
+
+        public UserControl SetUserControl { get; set; }
+        public UserControl SetLoginControl { get; set; }
+        #endregion
+
+        #region CargoControl 생성자
+        /// <summary>
+        /// 화물/배차 화면 생성
+        /// </summary>
+        public CargoControl()
+        {
+            this.InitializeComponent();
+
+            this.SIDOS = this.comboBoxLSiDo.Items.Cast<string>().ToList();
+
+            // 선택 전 표시 (등록 검사에서 "톤수", "차종" 이면 선택하라고 알린다)
+            this.comboBoxTon.Items.Insert(0, "톤수");
+            this.comboBoxCar.Items.Insert(0, "차종");
+        }
+        #endregion
+
+        #region ListFontReset
+        /// <summary>
+        /// true 로 설정하면 내정보의 글자 크기(MyDatas.FontSize)를 화물 목록에 적용
+        /// </summary>
+        public bool ListFontReset
+        {
+            get
+            {
+                return false;
+            }
+
+            set
+            {
+                if (value)
+                {
+                    this.exDataGridViewList.DefaultCellStyle.Font = new Font(this.exDataGridViewList.Font.FontFamily, MyDatas.FontSize);
+                }
+            }
+        }
+        #endregion
+
+        #region CargoControl_Load
+        /// <summary>
+        /// 회원 옵션, 센터 저장소, 웹서비스 주소, 주소 목록, 접수자 연락처를 읽고 화물 목록을 조회
+        /// </summary>
+        private void CargoControl_Load(object sender, EventArgs e)
+        {
+            object memberNum = AccessUserDataClass.MemberProperty.MemberNum;
+
+            DataTable table = MemberAction.P_Select_MemberOption_Target(memberNum);
+            if (table != null && table.Rows.Count > 0)
+            {
+                AccessUserDataClass.MemberOptionProperty = new MemberOption(table.Rows[0]);
+            }
+            table = CenterAction.P_Select_StorageURL(AccessUserDataClass.MemberProperty.CenterNum);
+            if (table != null && table.Rows.Count > 0)
+            {
+                AccessUserDataClass.CenterStorageURLProperty = new CenterStorageURL(table.Rows[0]);
+            }
+            table = MemberAction.P_Select_MemberWebService_Target(memberNum);
+            if (table != null && table.Rows.Count > 0)
+            {
+                AccessUserDataClass.MemberWebServiceProperty = new MemberWebService(table.Rows[0]);
+                this.allocationAction.Init(AccessUserDataClass.MemberWebServiceProperty.Allocation_PG.ToString());
+            }
+
+            this.SidoAreaList.Clear();
+            table = OrderAction.P_Select_SidoAreaData(memberNum);
+            if (table != null)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    this.SidoAreaList.Add(new SidoAreaType(row["Sido"], row["Gugun"], row["Dong"], row["Bunji"], row["Used"]));
+                }
+            }
+            table = MemberAction.P_Select_SidoAreaDataCustom2(memberNum);
+            if (table != null)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    this.SidoAreaList.Add(new SidoAreaType(row["Sido"], row["Gugun"], row["Dong"], null, null));
+                }
+            }
+
+            List<PhoneItem> phones = new List<PhoneItem>();
+            table = MemberAction.P_Select_MemberPhone_Target(memberNum);
+            if (table != null)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    phones.Add(new PhoneItem(row["Phone"]));
+                }
+            }
+            this.comboBoxConnectPhone.DataSource = phones;
+
+            // 조회기간 : 일주일 전부터 일주일 후까지 (시작일이 바뀌면 목록을 다시 조회한다)
+            this.dateTimePickerToSearchDate.Value = DateTime.Today.AddDays(7);
+            this.dateTimePickerSearchDate.Value = DateTime.Today.AddDays(-7);
+            this.buttonStateAll_Click(this.buttonStateAll, null);
+        }
+        #endregion
+
+        #region buttonClear_Click
+        /// <summary>
+        /// [신 규] 입력 내용을 모두 지우고 오늘 상차/당일 하차로 돌린다
+        /// </summary>
+        private void buttonClear_Click(object sender, EventArgs e)
+        {
+            this.orderIndex = null;
+            this.orderProperty = null;
+            this.ConnectPhoneValue = null;
+
+            this.textBoxLoadingArea.Text = "";
+            this.textBoxUnloadingArea.Text = "";
+            this.comboBoxLSiDo.Text = "";
+            this.comboBoxUSiDo.Text = "";
+            this.listViewLoadingAreas.Visible = false;
+            this.textBoxMemo.Text = "";
+            this.textBoxWeight.Text = "";
+            this.textBoxLoadingAreaConnectPhone.Text = "";
+            this.textBoxUnLoadingAreaConnectPhone.Text = "";
+            if (this.comboBoxConnectPhone.Items.Count > 0)
+            {
+                this.comboBoxConnectPhone.SelectedIndex = 0;
+            }
+
+            this.comboBoxTon.SelectedIndex = 0;
+            this.comboBoxCar.SelectedIndex = 0;
+            this.CheckOnly(this.panelLoadingKind, null);
+            this.CheckOnly(this.panelUnLoadingKind, null);
+
+            this.checkBoxLoadingToday.Checked = true;
+            this.checkBoxUnLoadingToday.Checked = true;
+            this.dateTimePickerLoadingDate.Value = DateTime.Today;
+            this.dateTimePickerUnloadingDate.Value = DateTime.Today;
+            this.comboBoxOrderLoadingTimeType.Text = "선택";
+            this.comboBoxOrderUnLoadingTimeType.Text = "선택";
+        }
+        #endregion
+
+        #region 상/하차일
+        /// <summary>
+        /// [오늘] [내일] : 둘 중 하나만, 상차일을 그 날로
+        /// </summary>
+        private void checkBoxLoadingday_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!((CheckBox)sender).Checked)
+            {
+                return;
+            }
+            bool today = sender == this.checkBoxLoadingToday;
+            (today ? this.checkBoxLoadingTomorrow : this.checkBoxLoadingToday).Checked = false;
+            this.dateTimePickerLoadingDate.Value = today ? DateTime.Today : DateTime.Today.AddDays(1.0);
+        }
+
+        /// <summary>
+        /// [당일] [익일] : 둘 중 하나만, 하차일을 상차일 또는 그 다음날로
+        /// </summary>
+        private void checkBoxUnLoadingday_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!((CheckBox)sender).Checked)
+            {
+                return;
+            }
+            bool sameDay = sender == this.checkBoxUnLoadingToday;
+            (sameDay ? this.checkBoxUnLoadingTomorrow : this.checkBoxUnLoadingToday).Checked = false;
+            this.dateTimePickerUnloadingDate.Value = sameDay ? this.dateTimePickerLoadingDate.Value : this.dateTimePickerLoadingDate.Value.AddDays(1.0);
+        }
+
+        /// <summary>
+        /// 상차일 글자를 누르면 달력을 연다 (닫히면 다시 숨긴다)
+        /// </summary>
+        private void textBoxLDay_Click(object sender, EventArgs e)
+        {
+            this.dateTimePickerLoadingDate.Visible = true;
+            this.dateTimePickerLoadingDate.Focus();
+        }
+
+        private void textBoxUDay_Click(object sender, EventArgs e)
+        {
+            this.dateTimePickerUnloadingDate.Visible = true;
+            this.dateTimePickerUnloadingDate.Focus();
+        }
+
+        private void dateTimePickerLoadingDate_CloseUp(object sender, EventArgs e)
+        {
+            this.dateTimePickerLoadingDate.Visible = false;
+        }
+        #endregion
+
+        #region 상/하차 시간
+        /// <summary>
+        /// 오전중 / 오후중 이면 그 시간대의 시(두 자리)를, 선택 이면 시간 없음
+        /// </summary>
+        private void comboBoxOrderLoadingTimeType_SelectedValueChanged(object sender, EventArgs e)
+        {
+            this.SetHours(this.comboBoxOrderLoadingTimeType, this.comboBoxOrderLoadingTime, this.checkBoxMin30);
+        }
+
+        private void comboBoxOrderUnLoadingTimeType_SelectedValueChanged(object sender, EventArgs e)
+        {
+            this.SetHours(this.comboBoxOrderUnLoadingTimeType, this.comboBoxOrderUnLoadingTime, this.checkBoxUnMin30);
+        }
+
+        private void SetHours(ComboBox timeType, ComboBox hour, CheckBox min30)
+        {
+            hour.Items.Clear();
+            if (timeType.Text == "오전중" || timeType.Text == "오후중")
+            {
+                int first = timeType.Text == "오전중" ? 0 : 12;
+                hour.Items.Add("");
+                for (int h = first; h < first + 12; h++)
+                {
+                    hour.Items.Add(h.ToString("00"));
+                }
+                hour.SelectedIndex = 0;
+            }
+            else
+            {
+                min30.Checked = false;
+            }
+        }
+
+        /// <summary>
+        /// (30분) 은 시를 고른 뒤에만
+        /// </summary>
+        private void checkBoxMin30_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.checkBoxMin30.Checked && this.comboBoxOrderLoadingTime.Text == "")
+            {
+                this.checkBoxMin30.Checked = false;
+            }
+        }
+
+        private void checkBoxUnMin30_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.checkBoxUnMin30.Checked && this.comboBoxOrderUnLoadingTime.Text == "")
+            {
+                this.checkBoxUnMin30.Checked = false;
+            }
+        }
+        #endregion
+
+        #region 상/하차 방법
+        /// <summary>
+        /// 상차방법은 하나만 선택
+        /// </summary>
+        private void checkBoxLoadingType_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((CheckBox)sender).Checked)
+            {
+                this.CheckOnly(this.panelLoadingKind, (CheckBox)sender);
+            }
+        }
+
+        private void checkBoxUnloadingType_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((CheckBox)sender).Checked)
+            {
+                this.CheckOnly(this.panelUnLoadingKind, (CheckBox)sender);
+            }
+        }
+
+        /// <summary>
+        /// panel 의 체크박스 중 box 만 남기고 해제 (box 가 null 이면 모두 해제)
+        /// </summary>
+        private void CheckOnly(Panel panel, CheckBox box)
+        {
+            foreach (Control c in panel.Controls)
+            {
+                if (c is CheckBox && c != box)
+                {
+                    ((CheckBox)c).Checked = false;
+                }
+            }
+        }
+        #endregion
+
         private void dateTimePickerLoadingDate_ValueChanged(object sender, EventArgs e)
         {
             this.textBoxLDay.Text = this.dateTimePickerLoadingDate.Value.ToString("dd");
@@ -425,8 +735,8 @@ namespace SyreVel.UserControls
                     }
                     else if (flag2)
                     {
-                        int centerNum = AccessUserDataClass.MemberProperty.CenterNum;
-                        int memberNum = AccessUserDataClass.MemberProperty.MemberNum;
+                        int centerNum = Convert.ToInt32(AccessUserDataClass.MemberProperty.CenterNum);
+                        int memberNum = Convert.ToInt32(AccessUserDataClass.MemberProperty.MemberNum);
                         string subMemberCode = string.Empty;
                         string str6 = string.Empty;
                         string charge = string.Empty;
