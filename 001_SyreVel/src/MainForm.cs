@@ -96,8 +96,8 @@ namespace SyreVel
             if (File.Exists(AccessUserDataClass.RootImageFolder + @"\mydata.png"))
             {
 
-                // Image.FromFile keeps the file open for as long as the image lives.
-                this.mainTopButtonControlMyData.ButtonImage = Image.FromFile(AccessUserDataClass.RootImageFolder + @"\mydata.png");
+                // The image keeps its file stream open for as long as the image lives.
+                this.mainTopButtonControlMyData.ButtonImage = Image.FromStream(File.OpenRead(AccessUserDataClass.RootImageFolder + @"\mydata.png"));
 
 
 
@@ -106,7 +106,7 @@ namespace SyreVel
             if (File.Exists(AccessUserDataClass.RootImageFolder + @"\cargoinsert.png"))
             {
 
-                this.mainTopButtonControlCargo.ButtonImage = Image.FromFile(AccessUserDataClass.RootImageFolder + @"\cargoinsert.png");
+                this.mainTopButtonControlCargo.ButtonImage = Image.FromStream(File.OpenRead(AccessUserDataClass.RootImageFolder + @"\cargoinsert.png"));
 
 
 
@@ -115,7 +115,7 @@ namespace SyreVel
             if (File.Exists(AccessUserDataClass.RootImageFolder + @"\remote.png"))
             {
 
-                this.mainTopButtonControlRemote.ButtonImage = Image.FromFile(AccessUserDataClass.RootImageFolder + @"\remote.png");
+                this.mainTopButtonControlRemote.ButtonImage = Image.FromStream(File.OpenRead(AccessUserDataClass.RootImageFolder + @"\remote.png"));
 
 
 

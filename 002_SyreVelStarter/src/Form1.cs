@@ -20,7 +20,7 @@ namespace SyreVelStarter
 
         private void ApplicationRun()
         {
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\SyreVel.exe");
+            System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "SyreVel.exe"));
             Application.Exit();
         }
 

@@ -38,11 +38,11 @@ namespace SyreVel.UserControls
         {
             this.InitializeComponent();
 
-            // Image.FromFile keeps the file open while the image is alive. If the file is missing,
+            // The image keeps its file stream open while it is alive. If the file is missing,
             // the picture box just stays without a background.
             if(File.Exists(AccessUserDataClass.RootImageFolder + "\\new_user.png"))
             {
-                this.pictureBoxNew.BackgroundImage = Image.FromFile(AccessUserDataClass.RootImageFolder + "\\new_user.png");
+                this.pictureBoxNew.BackgroundImage = Image.FromStream(File.OpenRead(AccessUserDataClass.RootImageFolder + "\\new_user.png"));
             }
         }
         #endregion

@@ -108,7 +108,7 @@ namespace SyreVel.UserControls
             // When template.png exists, it replaces any ButtonImage assigned before Load.
             if(File.Exists(AccessUserDataClass.RootImageFolder + "\\template.png"))
             {
-                this.pictureBoxButtonImg.BackgroundImage =  Image.FromFile(AccessUserDataClass.RootImageFolder + "\\template.png");
+                this.pictureBoxButtonImg.BackgroundImage =  Image.FromStream(File.OpenRead(AccessUserDataClass.RootImageFolder + "\\template.png"));
             }
         }
         #endregion

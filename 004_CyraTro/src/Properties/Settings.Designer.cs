@@ -73,15 +73,12 @@ namespace CyraTro.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("StubData.xml")]
         public string StubDataFile {
             get {
                 return ((string)(this["StubDataFile"]));
-            }
-            set {
-                this["StubDataFile"] = value;
             }
         }
     }
