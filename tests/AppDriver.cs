@@ -21,13 +21,21 @@ namespace SyreVel.Tests
             File.WriteAllText(Ini, "[로그인]\nIsUseAutoID=0\nIsUseAutoPWD=0\nID=\nSPWD=\n[나의정보]\n폰트사이즈=11\n" + extra);
         }
 
-        public static MainForm Start(bool freshSettings = true)
+        /// <summary>Starts MainForm; fresh: on fresh data with nothing saved, else as the last run left them.</summary>
+        public static MainForm Start(bool fresh = true)
         {
-            Repo.FreshData();
-            if (freshSettings) ResetSettings();
+            if (fresh)
+            {
+                Repo.FreshData();
+                ResetSettings();
+            }
             var form = new MainForm();
-            form.Show();
-            Application.DoEvents();
+            using (var dialogs = new DialogCloser())
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Empty(dialogs.Texts);
+            }
             return form;
         }
 
@@ -56,6 +64,23 @@ namespace SyreVel.Tests
             {
                 if (target is Button) ((Button)target).PerformClick();
                 else typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(target, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                return dialogs.Texts.ToArray();
+            }
+        }
+
+        /// <summary>Lets the form's messages run until done() holds (five seconds at most).</summary>
+        public static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 250 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        /// <summary>Calls a control's own private event handler, as its event would; returns the messages shown.</summary>
+        public static string[] Handle(Control owner, string handler, EventArgs args, params bool[] answers)
+        {
+            using (var dialogs = new DialogCloser(answers))
+            {
+                owner.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(owner, new object[] { null, args });
                 Application.DoEvents();
                 return dialogs.Texts.ToArray();
             }

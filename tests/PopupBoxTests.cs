@@ -53,11 +53,6 @@ namespace SyreVel.Tests
             return texts.ToArray();
         }
 
-        static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 250 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-        }
-
         static List<string> Rows(DataGridView grid, params string[] columns)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].Value))).ToList();
@@ -102,12 +97,12 @@ namespace SyreVel.Tests
             {
                 // The seeded orders, loaded 2026-12-12 to 14, whatever today is.
                 var list = AppDriver.Find<DataGridView>(main, "exDataGridViewList");
-                Until(() => list.DataSource != null);
+                AppDriver.Until(() => list.DataSource != null);
                 object first = list.DataSource;
                 AppDriver.Find<DateTimePicker>(main, "dateTimePickerToSearchDate").Value = new DateTime(2026, 12, 31);
                 AppDriver.Find<DateTimePicker>(main, "dateTimePickerSearchDate").Value = new DateTime(2026, 12, 1);
                 AppDriver.Find<Button>(main, "buttonStateAll").PerformClick();
-                Until(() => list.DataSource != first);
+                AppDriver.Until(() => list.DataSource != first);
                 Assert.Equal(3, list.Rows.Count);
 
                 string[] said = OnPopup<ExcelOutForm>(AppDriver.Find<Button>(main, "buttonOpenExcel").PerformClick,

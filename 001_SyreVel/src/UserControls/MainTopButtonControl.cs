@@ -125,7 +125,7 @@ namespace SyreVel.UserControls
             {
                 // On .NET Framework, Process.Start with a plain string goes through the shell, so
                 // the URL opens in the default handler.
-                Process.Start(this.linkurl);
+                this.OpenLink();
             }
             else if (AccessUserDataClass.IsAccess && ChangeForm != null) //로그인이 되어 있으면 , 이벤트체크
             {
@@ -146,7 +146,7 @@ namespace SyreVel.UserControls
         {
             if (this.isLink)     //내부 이벤트가 아니면
             {
-                Process.Start(this.linkurl);
+                this.OpenLink();
             }
             else if (AccessUserDataClass.IsAccess && ChangeForm != null) //로그인이 되어 있으면 , 이벤트체크
             {
@@ -155,6 +155,24 @@ namespace SyreVel.UserControls
             else if (!AccessUserDataClass.IsAccess && LoginForm != null)     //로그인 상태가 아니면 로그인 폼으로 이동
             {
                 LoginForm(this, e);     //이벤트 크리에이트
+            }
+        }
+        #endregion
+
+        #region OpenLink
+        /// <summary>
+        /// 외부 링크를 기본 브라우저로 연다. Mono 의 셸 실행은 웹 주소를 브라우저(xdg-open)에 넘기지 못하므로,
+        /// 셸 실행이 실패하면 xdg-open 에 주소를 직접 넘긴다.
+        /// </summary>
+        private void OpenLink()
+        {
+            try
+            {
+                Process.Start(this.linkurl);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                Process.Start("xdg-open", this.linkurl);
             }
         }
         #endregion
