@@ -1,12 +1,18 @@
 #!/usr/bin/env bash
-# Starts the program as its users do: SyreVelStarter.exe under Mono, with the stand-ins of stubs/.
+# Starts the program as its users do: SyreVelStarter.exe under Mono, which updates the folder and
+# then starts SyreVel.exe. The stand-ins of stubs/ come along: the update and storage server
+# (webserver.py, reached through http_proxy) and the browser for the 원격 A/S link (on PATH).
 set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
-dotnet build "$root/SyreVel.sln" -v q -nologo >/dev/null
-port=8765
+dotnet build "$root/SyreVel.sln" -nologo -v q >/dev/null
+port="${SYREVEL_PORT:-8765}"
 python3 "$root/stubs/webserver.py" "$port" &
 web=$!
-trap 'kill $web' EXIT
+trap 'kill $web 2>/dev/null' EXIT
+sleep 1
 cd "$root/bin/Debug"
-MONO_IOMAP=all http_proxy="http://127.0.0.1:$port" mono SyreVelStarter.exe
-wait
+export MONO_IOMAP=all http_proxy="http://127.0.0.1:$port" PATH="$root/stubs/browser:$PATH"
+mono SyreVelStarter.exe
+# The starter exits once SyreVel.exe runs; the stand-ins stay up until the program closes.
+sleep 2
+while pgrep -f "$root/bin/Debug/SyreVel.exe" >/dev/null; do sleep 1; done

@@ -20,8 +20,8 @@ namespace SyreVel.Tests
         public void StarterDownloadsTheListedFilesIntoItsFolder()
         {
             string dir = Repo.TempDir();
-            foreach (string f in new[] { "SyreVelStarter.exe", "SyreVelStarter.exe.config" })
-                File.Copy(Path.Combine(Repo.AppDir, f), Path.Combine(dir, f));
+            foreach (string f in Directory.GetFiles(Repo.AppDir))
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
 
             var psi = new ProcessStartInfo("mono", "SyreVelStarter.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -36,6 +36,15 @@ namespace SyreVel.Tests
             string[] listed = { "UpdateXml.xml", "Images/melnolin.ico", "Images/mydata.png", "Images/cargoinsert.png", "Images/remote.png", "Images/template.png", "Images/new_user.png" };
             foreach (string path in listed)
                 Assert.Equal(File.ReadAllBytes(Path.Combine(Repo.Root, Down + path)), File.ReadAllBytes(Path.Combine(dir, path)));
+
+            // Then it starts the program from its folder.
+            Process program = null;
+            for (int i = 0; i < 100 && program == null; i++, System.Threading.Thread.Sleep(100))
+                program = Directory.GetDirectories("/proc").Select(p => Path.GetFileName(p)).Where(p => p.All(char.IsDigit))
+                    .Where(p => { try { return File.ReadAllText("/proc/" + p + "/cmdline").Contains(Path.Combine(dir, "SyreVel.exe")); } catch (IOException) { return false; } })
+                    .Select(p => Process.GetProcessById(int.Parse(p))).FirstOrDefault();
+            Assert.NotNull(program);
+            program.Kill();
         }
 
         [Fact]
