@@ -164,7 +164,7 @@ namespace SyreVel.Tests
                 Fill(cargo, "서울 강남구", "부산 해운대구", "5T", "카고", "");
                 Assert.StartsWith("중량은 필수 입력항목입니다", Assert.Single(AppDriver.Click(insert, false)));
                 Assert.Equal("", Find<TextBox>(cargo, "textBoxWeight").Text);
-                Assert.Empty(List(cargo).Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells["LoadingArea"].Value == "서울 강남구"));
+                Assert.DoesNotContain(List(cargo).Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["LoadingArea"].Value == "서울 강남구");
             }
         }
 

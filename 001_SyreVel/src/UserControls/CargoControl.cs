@@ -75,11 +75,6 @@ namespace SyreVel.UserControls
         /// </summary>
         public bool ListFontReset
         {
-            get
-            {
-                return false;
-            }
-
             set
             {
                 if (value)
