@@ -22,8 +22,7 @@ namespace CyraTro
         {
             try
             {
-                Object[] result = DRAVIVOService.GetGeo(area);
-                return (result != null && result.Length == 3) ? result : null;
+                return DRAVIVOService.GetGeo(area);
             }
             catch (Exception)
             {
