@@ -20,7 +20,8 @@ namespace SyreVel.Tests
         public void StarterDownloadsTheListedFilesIntoItsFolder()
         {
             string dir = Repo.TempDir();
-            foreach (string f in Directory.GetFiles(Repo.AppDir))
+            // The build's files, without what a run leaves there (the update list, the settings).
+            foreach (string f in Directory.GetFiles(Repo.AppDir).Where(f => !f.EndsWith("UpdateXml.xml") && !f.EndsWith("SystemSetting.ini")))
                 File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
 
             var psi = new ProcessStartInfo("mono", "SyreVelStarter.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
