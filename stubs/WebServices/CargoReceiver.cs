@@ -3,6 +3,7 @@
 // rows of StubDatabase's data file and answers { true, OrderIndex } or { false, message }. The
 // partner AccessCode is not checked.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -31,13 +32,8 @@ namespace CyraTro.DRAVIVOSimple
             {
                 case ActionNames.ReceiveNew:
                 case ActionNames.ReceiveReservationNew:
-                    order = orders.NewRow();
-                    order["OrderIndex"] = orders.Rows.Count == 0 ? 1 : orders.AsEnumerable().Max(r => (int)r["OrderIndex"]) + 1;
-                    order["Condition"] = 1;
-                    order["UpdateNumber"] = 0;
-                    order["InsertDate"] = DateTime.Now;
+                    order = StubDatabase.NewRow(orders, new Dictionary<string, object> { { "Condition", 1 }, { "UpdateNumber", 0 } });
                     Fill(order, cargo);
-                    orders.Rows.Add(order);
                     return Done(order);
             }
 

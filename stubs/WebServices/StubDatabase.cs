@@ -153,7 +153,7 @@ namespace CyraTro.Stubs
             return table.Rows.Count == 0 ? 1 : table.AsEnumerable().Max(r => Convert.ToInt32(r[column])) + 1;
         }
 
-        static DataRow NewRow(DataTable table, Dictionary<string, object> p)
+        internal static DataRow NewRow(DataTable table, Dictionary<string, object> p)
         {
             DataRow row = table.NewRow();
             foreach (var kv in p)
