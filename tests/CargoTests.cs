@@ -155,11 +155,28 @@ namespace SyreVel.Tests
                 Assert.Equal(new[] { "차종을 선택해주세요" }, AppDriver.Click(insert));
                 Fill(cargo, "서울 강남구", "부산 해운대구", "5T", "카고", "9");
                 Assert.StartsWith("입력한 중량은 과적 대상 입니다", Assert.Single(AppDriver.Click(insert)));
+                bool fits = false;
+                double limit = 0;
+                Assert.Equal(1, Utils.WeightCheck.Check("22T", "", "20", ref fits, ref limit));
+                Assert.True(fits);
                 Fill(cargo, "서울 강남구", "부산 해운대구", "5T", "카고", "3", "5톤 화물");
                 Assert.StartsWith("금칙어는 메모에 입력할 수 없습니다", Assert.Single(AppDriver.Click(insert)));
                 Fill(cargo, "강남구", "부산 해운대구", "5T", "카고", "3");
                 Find<ComboBox>(cargo, "comboBoxLSiDo").Text = "";
                 Assert.Equal(new[] { "상차지 시/도는 필수입니다" }, AppDriver.Click(insert));
+                Fill(cargo, "강남구 삼성동", "부산 해운대구", "5T", "카고", "3");
+                Find<ComboBox>(cargo, "comboBoxLSiDo").Text = "서울";
+                Assert.Empty(Insert(cargo));
+                Row(cargo, "서울 강남구 삼성동");
+
+                // A refusal from the server keeps the form as it was typed.
+                Fill(cargo, "대구 중구 동인동", "부산 해운대구", "5T", "카고", "3");
+                var orders = (DataTable)typeof(DBCommonAction).Assembly.GetType("CyraTro.Stubs.StubDatabase").GetMethod("Table", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "Order" });
+                DataRowChangeEventHandler refuse = (s, e) => { throw new InvalidOperationException("접수할 수 없습니다"); };
+                orders.RowChanging += refuse;
+                Assert.Equal(new[] { "접수할 수 없습니다" }, AppDriver.Click(insert));
+                orders.RowChanging -= refuse;
+                Assert.Equal("대구 중구 동인동", Find<TextBox>(cargo, "textBoxLoadingArea").Text);
 
                 Fill(cargo, "서울 강남구", "부산 해운대구", "5T", "카고", "");
                 Assert.StartsWith("중량은 필수 입력항목입니다", Assert.Single(AppDriver.Click(insert, false)));
@@ -232,6 +249,12 @@ namespace SyreVel.Tests
                 DataRow saved = profile.PG("P_Select_OrderFavorites", names, values).Select("LoadingArea = '인천 남동구 구월동'").Single();
                 Assert.Equal("8T", saved["Ton"]);
                 Assert.Equal("윙바디", saved["Car"]);
+
+                // A two-letter region from the selector completes an area typed without one.
+                Fill(cargo, "남동구 논현동", "대전 유성구 봉명동", "8T", "윙바디", "5");
+                Find<ComboBox>(cargo, "comboBoxLSiDo").Text = "인천";
+                Assert.Equal(new[] { "즐겨찾는 화물로 등록하시겠습니까?", "즐겨찾기 등록 완료" }, AppDriver.Click(Find<Button>(cargo, "buttonFavoritesInsert")));
+                Assert.Single(profile.PG("P_Select_OrderFavorites", names, values).Select("LoadingArea = '인천 남동구 논현동'"));
             }
         }
 
@@ -252,6 +275,26 @@ namespace SyreVel.Tests
                 AppDriver.Handle(cargo, "textBoxLoadingArea_KeyUp", new KeyEventArgs(Keys.Return));
                 Assert.Equal("서울 강남구", loading.Text);
                 Assert.Equal("서울", Find<ComboBox>(cargo, "comboBoxLSiDo").Text);
+
+                // Enter in the loading box leaves alone the list that the unloading box filled.
+                TextBox unloading = Find<TextBox>(cargo, "textBoxUnloadingArea");
+                unloading.Focus();
+                Application.DoEvents();
+                unloading.Text = "해운";
+                Assert.Equal(new[] { "부산 해운대구" }, areas.Items.Cast<ListViewItem>().Select(i => i.Text));
+                loading.Focus();
+                Application.DoEvents();
+                AppDriver.Handle(cargo, "textBoxLoadingArea_KeyUp", new KeyEventArgs(Keys.Return));
+                Assert.Equal("서울 강남구", loading.Text);
+                Assert.Equal("서울", Find<ComboBox>(cargo, "comboBoxLSiDo").Text);
+
+                // Enter in the list before an entry is focused takes nothing.
+                loading.Focus();
+                Application.DoEvents();
+                loading.Text = "강남";
+                Assert.Null(areas.FocusedItem);
+                AppDriver.Handle(cargo, "listViewLoadingAreas_KeyUp", new KeyEventArgs(Keys.Return));
+                Assert.Equal("강남", loading.Text);
             }
         }
     }

@@ -50,6 +50,11 @@ namespace SyreVel.Tests
             new DBCommonAction().LoginShipper("shipper1", DRAVIVOConverter.SPWD("wrong"), 1000, "");
             Assert.False(DBCommonAction.Auth);
 
+            new DBCommonAction().Login("shipper1", DRAVIVOConverter.SPWD("ship2468"), 1000, "");
+            Assert.True(DBCommonAction.Auth);
+            Assert.Equal(1, DBCommonAction.AcceptTerms);
+            Assert.Equal(0, DBCommonAction.CardBill);
+
             DBProfileAction profile = LoginShipper();
             Assert.True(DBCommonAction.Auth);
             Assert.Equal(1, DBCommonAction.MemberNum);

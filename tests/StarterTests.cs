@@ -3,7 +3,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,29 +19,28 @@ namespace SyreVel.Tests
 
         const string Down = "stubs/www/center-common-systemfile/PC/Shipper/Down/Shipper2/";
 
-        [Fact]
-        public void StarterDownloadsTheListedFilesIntoItsFolder()
+        /// <summary>Runs the starter from a folder holding the build's files (without what a run leaves there) until it exits.</summary>
+        static string RunStarter(string proxy)
         {
             string dir = Repo.TempDir();
-            // The build's files, without what a run leaves there (the update list, the settings).
             foreach (string f in Directory.GetFiles(Repo.AppDir).Where(f => !f.EndsWith("UpdateXml.xml") && !f.EndsWith("SystemSetting.ini")))
                 File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
 
             var psi = new ProcessStartInfo("mono", "SyreVelStarter.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-            psi.EnvironmentVariables["http_proxy"] = web.Proxy;
+            psi.EnvironmentVariables["http_proxy"] = proxy;
             using (Process p = Process.Start(psi))
             {
                 p.StandardOutput.ReadToEndAsync();
                 p.StandardError.ReadToEndAsync();
                 Assert.True(p.WaitForExit(60000));
             }
+            return dir;
+        }
 
-            string[] listed = { "UpdateXml.xml", "Images/melnolin.ico", "Images/mydata.png", "Images/cargoinsert.png", "Images/remote.png", "Images/template.png", "Images/new_user.png" };
-            foreach (string path in listed)
-                Assert.Equal(File.ReadAllBytes(Path.Combine(Repo.Root, Down + path)), File.ReadAllBytes(Path.Combine(dir, path)));
-
-            // Then it starts the program from its folder.
+        /// <summary>Checks that the starter started the program from its folder, and stops it.</summary>
+        static void StopProgram(string dir)
+        {
             Process program = null;
             for (int i = 0; i < 100 && program == null; i++, System.Threading.Thread.Sleep(100))
                 program = Directory.GetDirectories("/proc").Select(p => Path.GetFileName(p)).Where(p => p.All(char.IsDigit))
@@ -46,6 +48,55 @@ namespace SyreVel.Tests
                     .Select(p => Process.GetProcessById(int.Parse(p))).FirstOrDefault();
             Assert.NotNull(program);
             program.Kill();
+        }
+
+        [Fact]
+        public void StarterDownloadsTheListedFilesIntoItsFolder()
+        {
+            string dir = RunStarter(web.Proxy);
+            string[] listed = { "UpdateXml.xml", "Images/melnolin.ico", "Images/mydata.png", "Images/cargoinsert.png", "Images/remote.png", "Images/template.png", "Images/new_user.png" };
+            foreach (string path in listed)
+                Assert.Equal(File.ReadAllBytes(Path.Combine(Repo.Root, Down + path)), File.ReadAllBytes(Path.Combine(dir, path)));
+            StopProgram(dir);
+        }
+
+        [Fact]
+        public void StarterWaitsForTheLastFileAndForgetsTheListWhenAFileFails()
+        {
+            // An update server whose list names a missing file and ends with one that arrives slowly.
+            byte[] list = Encoding.UTF8.GetBytes("<UpdateListDataSet>" + string.Concat(new[] { "UpdateXml.xml", "Images/gone.png", "last.bin" }.Select(f =>
+                "<UpdateList><Path>" + f + "</Path><Length>1</Length><LastWriteTime>2026-12-13 09:00:00</LastWriteTime></UpdateList>")) + "</UpdateListDataSet>");
+            byte[] last = new byte[100000];
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                        using (TcpClient client = listener.AcceptTcpClient())
+                        using (NetworkStream stream = client.GetStream())
+                        {
+                            var reader = new StreamReader(stream, Encoding.ASCII);
+                            string path = reader.ReadLine().Split(' ')[1];
+                            while (reader.ReadLine() != "") { }
+                            byte[] body = path.EndsWith("UpdateXml.xml") ? list : path.EndsWith("last.bin") ? last : null;
+                            byte[] head = Encoding.ASCII.GetBytes((body == null ? "HTTP/1.1 404 Not Found\r\nContent-Length: 0" : "HTTP/1.1 200 OK\r\nContent-Length: " + body.Length) + "\r\nConnection: close\r\n\r\n");
+                            stream.Write(head, 0, head.Length);
+                            if (body == null) continue;
+                            stream.Write(body, 0, body.Length / 2);
+                            Thread.Sleep(body == last ? 2000 : 0);
+                            stream.Write(body, body.Length / 2, body.Length - body.Length / 2);
+                        }
+                }
+                catch (SocketException) { }
+            }) { IsBackground = true }.Start();
+
+            string dir = RunStarter("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+            listener.Stop();
+            Assert.Equal(last.Length, new FileInfo(Path.Combine(dir, "last.bin")).Length);
+            Assert.False(File.Exists(Path.Combine(dir, "UpdateXml.xml")));
+            StopProgram(dir);
         }
 
         [Fact]

@@ -44,6 +44,7 @@ namespace SyreVelStarter
             foreach (Process process in processlist)
             {
                 process.Kill();
+                process.WaitForExit();
             }
 
             Process[] Processes = Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName);
@@ -69,6 +70,11 @@ namespace SyreVelStarter
         void webClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             isDownload = false;
+            //받지 못한 파일이 있으면 목록을 지워 다음 실행때 모든 파일을 다시 확인
+            if (e.Error != null)
+            {
+                File.Delete(LocalXml);
+            }
         }
 
         void client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
@@ -145,6 +151,12 @@ namespace SyreVelStarter
                         Application.DoEvents();
                     }
                 }
+
+                //마지막 파일을 다 받을때까지 대기
+                while (isDownload)
+                {
+                    Application.DoEvents();
+                }
             }
             catch(Exception ex)
             {
@@ -205,6 +217,7 @@ namespace SyreVelStarter
             {
                 this.fileName = urlPath.ToString().Replace(this.defaultUrl, string.Empty);
                 webClient.DownloadFileAsync(urlPath, fileName);
+                isDownload = true;
             }
             catch (WebException)
             {

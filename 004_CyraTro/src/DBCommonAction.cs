@@ -146,7 +146,7 @@ namespace CyraTro
                         // the profile fields were valid.
                         string centerNo = dt.Rows[0]["CenterNum"].ToString();
                         string acceptTerms = dt.Rows[0]["AcceptTerms"].ToString();
-                        string cardBill = dt.Rows[0]["AcceptTerms"].ToString();
+                        string cardBill = dt.Rows[0]["CardBill"].ToString();
 
                         DBCommonAction.CenterNum = int.Parse(centerNo);
                         DBCommonAction.AcceptTerms = int.Parse(acceptTerms);

@@ -238,7 +238,7 @@ namespace CyraTro.Stubs
         static DataTable Login(Dictionary<string, object> p)
         {
             var reply = new DataTable("Login");
-            foreach (string c in new[] { "MemberNum", "CenterNum", "AcceptTerms" }) reply.Columns.Add(c, typeof(int));
+            foreach (string c in new[] { "MemberNum", "CenterNum", "AcceptTerms", "CardBill" }) reply.Columns.Add(c, typeof(int));
             foreach (string c in new[] { "ProfileSecurity", "ProfileSSL", "AccessProfileKey", "AuthKey" }) reply.Columns.Add(c);
             foreach (DataRow access in Table("MemberPCAccess").Rows)
             {
@@ -248,7 +248,7 @@ namespace CyraTro.Stubs
                 DataRow center = Table("Center").AsEnumerable().First(c => c["CenterNum"].Equals(member["CenterNum"]));
                 string key = Guid.NewGuid().ToString("N"), auth = Guid.NewGuid().ToString("N");
                 sessions[key] = auth;
-                reply.Rows.Add(member["MemberNum"], member["CenterNum"], member["AcceptTerms"], center["ProfileSecurity"], center["ProfileSSL"], key, auth);
+                reply.Rows.Add(member["MemberNum"], member["CenterNum"], member["AcceptTerms"], member["CardBill"], center["ProfileSecurity"], center["ProfileSSL"], key, auth);
             }
             return reply;
         }
@@ -268,6 +268,7 @@ namespace CyraTro.Stubs
             foreach (var rename in new[] { new[] { "Adds", "Address" }, new[] { "AccounterNumber", "AccountNumber" }, new[] { "SubMemberType", "MemberType" } })
                 if (p.ContainsKey(rename[0])) values[rename[1]] = p[rename[0]];
             values["AcceptTerms"] = 0;
+            values["CardBill"] = 0;
             object memberNum = NewRow(Table("Member"), values)["MemberNum"];
             var own = new Dictionary<string, object> { { "MemberNum", memberNum } };
             NewRow(Table("MemberPCAccess"), new Dictionary<string, object>(own) { { "AccessID", p["AccessID"] }, { "Pwd", p["Pwd"] } });

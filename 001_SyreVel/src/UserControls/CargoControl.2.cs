@@ -240,10 +240,11 @@ namespace SyreVel.UserControls
         private void textBoxLoadingArea_KeyUp(object sender, KeyEventArgs e)
         {
             // Enter in the text box accepts the first suggestion without opening the list. If the
-            // list is empty, Enter moves focus to the next control instead.
+            // list is empty or holds the unloading box's suggestions, Enter moves focus to the
+            // next control instead.
             if (e.KeyCode == Keys.Return)
             {
-                if (listViewLoadingAreas != null && listViewLoadingAreas.Items.Count >= 1)
+                if (listViewLoadingAreas != null && listViewLoadingAreas.Items.Count >= 1 && "1".Equals(listViewLoadingAreas.Tag))
                 {
                     string add1 = listViewLoadingAreas.Items[0].Text;
 
@@ -669,13 +670,13 @@ namespace SyreVel.UserControls
 
         /// <summary>
         /// Enter inside the list accepts the focused entry, with the same merge and follow-up as a
-        /// mouse click. An empty list makes Enter do nothing.
+        /// mouse click. An empty list, or one with no focused entry, makes Enter do nothing.
         /// </summary>
         private void listViewLoadingAreas_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (listViewLoadingAreas.Items.Count <= 0)
+                if (listViewLoadingAreas.Items.Count <= 0 || listViewLoadingAreas.FocusedItem == null)
                 {
                     return;
                 }

@@ -20,8 +20,8 @@ namespace SyreVel.UserControls
             if (e.KeyCode == Keys.Return)
             {                    
                 // The list is a suggestion dropdown. Its first item is taken as the chosen region
-                // and address prefix.
-                if(listViewLoadingAreas != null && listViewLoadingAreas.Items.Count >= 1)
+                // and address prefix, when the list holds this box's suggestions.
+                if(listViewLoadingAreas != null && listViewLoadingAreas.Items.Count >= 1 && "2".Equals(listViewLoadingAreas.Tag))
                 {
                     string strUnData = this.listViewLoadingAreas.Items[0].Text;
                     string strUnMemo = this.textBoxUnloadingArea.Text;
@@ -311,10 +311,9 @@ namespace SyreVel.UserControls
             {
                 foreach (string s in this.SIDOS)
                 {
-                    // The combo box counts only when it is longer than 2 characters. A shorter
-                    // value, even a valid one, leaves the flag false and the order is rejected
-                    // below.
-                    if (this.comboBoxLSiDo.Text.Length > 2)
+                    // The combo box counts only when it holds at least 2 characters. A shorter
+                    // value leaves the flag false and the order is rejected below.
+                    if (this.comboBoxLSiDo.Text.Trim().Length >= 2)
                     {
                         if (this.comboBoxLSiDo.Text.Trim().Substring(0, 2).Contains(s))
                         {
@@ -330,7 +329,7 @@ namespace SyreVel.UserControls
             {
                 foreach (string s in this.SIDOS)
                 {
-                    if (this.comboBoxUSiDo.Text.Length > 2)
+                    if (this.comboBoxUSiDo.Text.Trim().Length >= 2)
                     {
                         if (this.comboBoxUSiDo.Text.Trim().Substring(0, 2).Contains(s))
                         {
@@ -356,9 +355,11 @@ namespace SyreVel.UserControls
                 return;
             }
 
-            // The return value of OrderInsert is ignored. After a failed send, the change signal,
-            // list refresh and form clear still run, and the entries typed are lost.
-            OrderInsert();
+            // A failed send has shown its message; the form keeps what was typed.
+            if (OrderInsert() <= 0)
+            {
+                return;
+            }
             Utils.ChangeSignal.P_Reflash_ChangeSignal();
             this.OrderReflash();
 
@@ -762,7 +763,7 @@ namespace SyreVel.UserControls
             {
                 foreach (string s in this.SIDOS)
                 {
-                    if (this.comboBoxLSiDo.Text.Length > 2)
+                    if (this.comboBoxLSiDo.Text.Trim().Length >= 2)
                     {
                         if (this.comboBoxLSiDo.Text.Trim().Substring(0, 2).Contains(s))
                         {
@@ -778,7 +779,7 @@ namespace SyreVel.UserControls
             {
                 foreach (string s in this.SIDOS)
                 {
-                    if (this.comboBoxUSiDo.Text.Length > 2)
+                    if (this.comboBoxUSiDo.Text.Trim().Length >= 2)
                     {
                         if (this.comboBoxUSiDo.Text.Trim().Substring(0, 2).Contains(s))
                         {

@@ -700,10 +700,9 @@ namespace SyreVel.UserControls
                     {
                         foreach (string str3 in this.SIDOS)
                         {
-                            // The combo must hold more than two characters before its prefix is
-                            // tested. A two-character combo value therefore never counts as a
-                            // region here.
-                            if ((this.comboBoxLSiDo.Text.Length > 2) && this.comboBoxLSiDo.Text.Trim().Substring(0, 2).Contains(str3))
+                            // The combo must hold at least two characters before its prefix is
+                            // tested.
+                            if ((this.comboBoxLSiDo.Text.Trim().Length >= 2) && this.comboBoxLSiDo.Text.Trim().Substring(0, 2).Contains(str3))
                             {
                                 flag = true;
                                 break;
@@ -714,7 +713,7 @@ namespace SyreVel.UserControls
                     {
                         foreach (string str4 in this.SIDOS)
                         {
-                            if ((this.comboBoxUSiDo.Text.Length > 2) && this.comboBoxUSiDo.Text.Trim().Substring(0, 2).Contains(str4))
+                            if ((this.comboBoxUSiDo.Text.Trim().Length >= 2) && this.comboBoxUSiDo.Text.Trim().Substring(0, 2).Contains(str4))
                             {
                                 flag2 = true;
                                 break;
@@ -1223,7 +1222,7 @@ namespace SyreVel.UserControls
             try
             {
                 // Any failure, including an exception raised in DoWork, makes e.Result throw. The
-                // empty catch then leaves the grid unchanged and skips buttonClear_Click.
+                // catch then tells the user and leaves the grid and the form unchanged.
                 object[] result = e.Result as object[];
                 DataGridView view = result[0] as DataGridView;
                 DataTable table = result[1] as DataTable;
@@ -1237,6 +1236,8 @@ namespace SyreVel.UserControls
             }
             catch (Exception)
             {
+                OKForm form = new OKForm("화물 목록 조회를 실패하였습니다" + Environment.NewLine + "다시 시도해 주세요");
+                form.ShowDialog();
             }
         }
 
@@ -1246,7 +1247,7 @@ namespace SyreVel.UserControls
             string str2 = "";
             // Characters that are special in DataView LIKE patterns, and quote characters, are
             // removed before the text is placed inside the filter string.
-            str = str.Replace("%", "").Replace("[", "").Replace("]", "").Replace("^", "").Replace("\"", "").Replace("'", "");
+            str = str.Replace("%", "").Replace("*", "").Replace("[", "").Replace("]", "").Replace("^", "").Replace("\"", "").Replace("'", "");
             str2 = "( LoadingArea LIKE '%" + str + "%' )";
             str2 = str2 + "OR ( UnloadingArea LIKE '%" + str + "%' )";
             str2 = str2 + "OR ( DriverPhone LIKE '%" + str + "%' )";

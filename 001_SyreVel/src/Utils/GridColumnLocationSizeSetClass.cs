@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Text;
 using System.IO;
@@ -64,14 +65,12 @@ namespace SyreVel.Utils
             // after a backslash.
             string pathFolder = AccessUserDataClass.RootFolder + @"\";
             string pathFile = pathFolder + fileName;
-            // File.Create returns an open stream that is not closed here, so the new file may stay
-            // locked until that stream is collected.
             if (!System.IO.File.Exists(pathFile))
             {
                 if (System.IO.Directory.Exists(pathFolder))
                 {
                     //파일 생성
-                    System.IO.File.Create(pathFile);
+                    System.IO.File.Create(pathFile).Dispose();
                 }
                 else
                 {
@@ -79,7 +78,7 @@ namespace SyreVel.Utils
                     System.IO.Directory.CreateDirectory(pathFolder);
 
                     //파일 생성
-                    System.IO.File.Create(pathFile);
+                    System.IO.File.Create(pathFile).Dispose();
                 }
             }
         }
@@ -125,7 +124,7 @@ namespace SyreVel.Utils
             // Turned off so that binding a data source later does not add columns the saved layout
             // knows nothing about.
             gridView.AutoGenerateColumns = false;
-            foreach (DataGridViewColumn col in gridView.Columns)
+            foreach (DataGridViewColumn col in gridView.Columns.Cast<DataGridViewColumn>().OrderBy(c => { int i; return int.TryParse(getStringValue(saveFilePath, "ColDisplay", c.Name), out i) ? i : int.MaxValue; }).ToList())
             {
                 colDisplay = getStringValue(saveFilePath, "ColDisplay", col.Name);
                 colWidth = getStringValue(saveFilePath, "ColWidth", col.Name);
@@ -136,8 +135,8 @@ namespace SyreVel.Utils
                 {
                     try
                     {
-                        // Setting DisplayIndex shifts other columns, so the final order depends on
-                        // the order the columns are visited.
+                        // Setting DisplayIndex shifts other columns, so the columns are visited in
+                        // the saved order and each lands after those already placed.
                         col.DisplayIndex = int.Parse(colDisplay);
                         col.Width = int.Parse(colWidth);
                     }

@@ -50,12 +50,10 @@ namespace SyreVel.Utils
 
             tmpResult = tmpResult.Replace("paramslng", strLng1);
             tmpResult = tmpResult.Replace("paramslat", strLat1);
-            // Place names go into the query without URL encoding, so spaces or '&' in them change
-            // the link.
-            tmpResult = tmpResult.Replace("sposition", loading);
+            tmpResult = tmpResult.Replace("sposition", Uri.EscapeDataString(loading));
             tmpResult = tmpResult.Replace("paramelng", strLng2);
             tmpResult = tmpResult.Replace("paramelat", strLat2);
-            tmpResult = tmpResult.Replace("eposition", unLoading);
+            tmpResult = tmpResult.Replace("eposition", Uri.EscapeDataString(unLoading));
             return tmpResult;
         }
     }

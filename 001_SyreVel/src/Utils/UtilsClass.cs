@@ -70,8 +70,10 @@ namespace SyreVel.Utils
         {
             try
             {
-                System.Net.WebClient myWebClient = new System.Net.WebClient();
-                return (System.Drawing.Image.FromStream(myWebClient.OpenRead(URL))) as Bitmap;
+                using (System.Net.WebClient myWebClient = new System.Net.WebClient())
+                {
+                    return (System.Drawing.Image.FromStream(new System.IO.MemoryStream(myWebClient.DownloadData(URL)))) as Bitmap;
+                }
             }
             catch (Exception)
             {

@@ -59,7 +59,7 @@ namespace SyreVel.Utils
             tonnages.Add("14T", 15.4);
             tonnages.Add("18T", 19.8);
             tonnages.Add("25T", 27.5);
-            tonnages.Add("22T", 0.3);
+            tonnages.Add("22T", 24.2);
             tonnages.Add("9.5T", 10);
             tonnages.Add("추레라", 0.3);
             tonnages.Add("라보", 0.5);
