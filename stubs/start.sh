@@ -6,12 +6,13 @@ set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
 dotnet build "$root/SyreVel.sln" -nologo -v q >/dev/null
 port="${SYREVEL_PORT:-8765}"
-python3 "$root/stubs/webserver.py" "$port" &
+tls="$(mktemp -d)"
+python3 "$root/stubs/webserver.py" "$port" "$tls" &
 web=$!
-trap 'kill $web 2>/dev/null' EXIT
-sleep 1
+trap 'kill $web 2>/dev/null; rm -rf "$tls"' EXIT
+until (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; do sleep 0.2; done
 cd "$root/bin/Debug"
-export MONO_IOMAP=all http_proxy="http://127.0.0.1:$port" PATH="$root/stubs/browser:$PATH"
+export MONO_IOMAP=all http_proxy="http://127.0.0.1:$port" XDG_CONFIG_HOME="$tls" PATH="$root/stubs/browser:$PATH"
 mono SyreVelStarter.exe
 # The starter exits once SyreVel.exe runs; the stand-ins stay up until the program closes.
 sleep 2

@@ -3,8 +3,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,7 +22,7 @@ namespace SyreVel.Tests
         const string Down = "stubs/www/center-common-systemfile/PC/Shipper/Down/Shipper2/";
 
         /// <summary>Runs the starter from a folder holding the build's files (without what a run leaves there) until it exits.</summary>
-        static string RunStarter(string proxy)
+        string RunStarter(string proxy)
         {
             string dir = Repo.TempDir();
             foreach (string f in Directory.GetFiles(Repo.AppDir).Where(f => !f.EndsWith("UpdateXml.xml") && !f.EndsWith("SystemSetting.ini")))
@@ -29,6 +31,7 @@ namespace SyreVel.Tests
             var psi = new ProcessStartInfo("mono", "SyreVelStarter.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             psi.EnvironmentVariables["http_proxy"] = proxy;
+            psi.EnvironmentVariables["XDG_CONFIG_HOME"] = web.TlsDir;
             using (Process p = Process.Start(psi))
             {
                 p.StandardOutput.ReadToEndAsync();
@@ -63,10 +66,12 @@ namespace SyreVel.Tests
         [Fact]
         public void StarterWaitsForTheLastFileAndForgetsTheListWhenAFileFails()
         {
-            // An update server whose list names a missing file and ends with one that arrives slowly.
+            // An update server (through CONNECT, with the stand-in's certificate) whose list names a
+            // missing file and ends with one that arrives slowly.
             byte[] list = Encoding.UTF8.GetBytes("<UpdateListDataSet>" + string.Concat(new[] { "UpdateXml.xml", "Images/gone.png", "last.bin" }.Select(f =>
                 "<UpdateList><Path>" + f + "</Path><Length>1</Length><LastWriteTime>2026-12-13 09:00:00</LastWriteTime></UpdateList>")) + "</UpdateListDataSet>");
             byte[] last = new byte[100000];
+            var certificate = new X509Certificate2(Path.Combine(web.TlsDir, "cert.pfx"), "");
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             new Thread(() =>
@@ -75,8 +80,13 @@ namespace SyreVel.Tests
                 {
                     while (true)
                         using (TcpClient client = listener.AcceptTcpClient())
-                        using (NetworkStream stream = client.GetStream())
+                        using (var stream = new SslStream(client.GetStream()))
                         {
+                            var connect = new StreamReader(client.GetStream(), Encoding.ASCII);
+                            while (connect.ReadLine() != "") { }
+                            byte[] established = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
+                            client.GetStream().Write(established, 0, established.Length);
+                            stream.AuthenticateAsServer(certificate);
                             var reader = new StreamReader(stream, Encoding.ASCII);
                             string path = reader.ReadLine().Split(' ')[1];
                             while (reader.ReadLine() != "") { }
@@ -105,7 +115,7 @@ namespace SyreVel.Tests
             var form = new SyreVelStarter.Form1();
             var flags = BindingFlags.NonPublic | BindingFlags.Instance;
             string local = Path.Combine(Repo.TempDir(), "UpdateXml.xml");
-            typeof(SyreVelStarter.Form1).GetField("UpdateXMLPath", flags).SetValue(form, "http://updates.example/center-common-systemfile/PC/Shipper/Down/Shipper2/UpdateXml.xml");
+            typeof(SyreVelStarter.Form1).GetField("UpdateXMLPath", flags).SetValue(form, "https://updates.example/center-common-systemfile/PC/Shipper/Down/Shipper2/UpdateXml.xml");
             typeof(SyreVelStarter.Form1).GetField("LocalXml", flags).SetValue(form, local);
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Repo.FreePort());
 

@@ -54,11 +54,13 @@ namespace SyreVel.Tests
     public class WebServerFixture : IDisposable
     {
         public readonly int Port = Repo.FreePort();
+        /// <summary>The folder holding the update server's certificate (cert.pfx), whose Mono store trusts it.</summary>
+        public readonly string TlsDir = Repo.TempDir();
         readonly Process server;
 
         public WebServerFixture()
         {
-            server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Repo.Root, "stubs", "webserver.py") + "\" " + Port) { UseShellExecute = false });
+            server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Repo.Root, "stubs", "webserver.py") + "\" " + Port + " \"" + TlsDir + "\"") { UseShellExecute = false });
             for (int i = 0; i < 100; i++)
             {
                 try { using (new TcpClient("127.0.0.1", Port)) return; }

@@ -55,8 +55,8 @@ namespace SyreVelStarter
                 return;
             }
 
-            UpdateXMLPath = "http://updates.example/center-common-systemfile/PC/Shipper/Down/Shipper2/UpdateXml.xml";
-            defaultUrl = "http://updates.example/center-common-systemfile/PC/Shipper/Down/Shipper2/";
+            UpdateXMLPath = "https://updates.example/center-common-systemfile/PC/Shipper/Down/Shipper2/UpdateXml.xml";
+            defaultUrl = "https://updates.example/center-common-systemfile/PC/Shipper/Down/Shipper2/";
             LocalXml = Application.StartupPath + @"\UpdateXml.xml";
 
             isDownload = false;
