@@ -95,7 +95,7 @@ namespace SyreVel.Tests
                             stream.Write(head, 0, head.Length);
                             if (body == null) continue;
                             stream.Write(body, 0, body.Length / 2);
-                            Thread.Sleep(body == last ? 2000 : 0);
+                            if (body == last) Thread.Sleep(2000);
                             stream.Write(body, body.Length / 2, body.Length - body.Length / 2);
                         }
                 }
