@@ -97,11 +97,11 @@ namespace SyreVel.Utils
                 // column name; two columns with the same name share keys and the last one wins.
                 foreach (DataGridViewColumn col in gridView.Columns)
                 {
-                    string prjNo = col.Name;
+                    string columnName = col.Name;
                     int colDisplay = col.DisplayIndex;
                     int colWidth = col.Width;
-                    Insert(saveFilePath, "ColDisplay", prjNo, colDisplay.ToString());
-                    Insert(saveFilePath, "ColWidth", prjNo, colWidth.ToString());
+                    Insert(saveFilePath, "ColDisplay", columnName, colDisplay.ToString());
+                    Insert(saveFilePath, "ColWidth", columnName, colWidth.ToString());
                 }
             }
             catch { }

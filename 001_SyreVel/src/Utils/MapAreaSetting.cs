@@ -45,16 +45,16 @@ namespace SyreVel.Utils
                 string.IsNullOrEmpty(strLng2))
                 return "";
 
-            string tmpResult = @"https://map.naver.com/index.nhn?dlevel=3&slng=paramslng&slat=paramslat&elng=paramelng&elat=paramelat&pathType=0&dtPathType=2&menu=route" +
+            string url = @"https://map.naver.com/index.nhn?dlevel=3&slng=paramslng&slat=paramslat&elng=paramelng&elat=paramelat&pathType=0&dtPathType=2&menu=route" +
                                 "&mapMode=0&sText=sposition&eText=eposition";
 
-            tmpResult = tmpResult.Replace("paramslng", strLng1);
-            tmpResult = tmpResult.Replace("paramslat", strLat1);
-            tmpResult = tmpResult.Replace("sposition", Uri.EscapeDataString(loading));
-            tmpResult = tmpResult.Replace("paramelng", strLng2);
-            tmpResult = tmpResult.Replace("paramelat", strLat2);
-            tmpResult = tmpResult.Replace("eposition", Uri.EscapeDataString(unLoading));
-            return tmpResult;
+            url = url.Replace("paramslng", strLng1);
+            url = url.Replace("paramslat", strLat1);
+            url = url.Replace("sposition", Uri.EscapeDataString(loading));
+            url = url.Replace("paramelng", strLng2);
+            url = url.Replace("paramelat", strLat2);
+            url = url.Replace("eposition", Uri.EscapeDataString(unLoading));
+            return url;
         }
     }
     public class NaverMapApi
@@ -87,13 +87,13 @@ namespace SyreVel.Utils
                 if (geoValues.Length != 3)
                     return null;
 
-                Geo tmpGeo = new Geo();
-                tmpGeo.Num = long.Parse(geoValues[0].ToString());
-                tmpGeo.Location = loc;
+                Geo geo = new Geo();
+                geo.Num = long.Parse(geoValues[0].ToString());
+                geo.Location = loc;
                 // Stored in the order longitude, latitude.
-                tmpGeo.Value = new string[] { geoValues[2].ToString(), geoValues[1].ToString() };
-                GeoList.Add(tmpGeo);
-                return tmpGeo;
+                geo.Value = new string[] { geoValues[2].ToString(), geoValues[1].ToString() };
+                GeoList.Add(geo);
+                return geo;
              }
             catch (Exception)
             {

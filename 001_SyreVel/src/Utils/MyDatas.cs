@@ -31,30 +31,30 @@ namespace SyreVel.Utils
         /// </summary>
         public static void GetMyDatas()
         {
-            string pathFile = AccessUserDataClass.RootFolder;
+            string pathFolder = AccessUserDataClass.RootFolder;
             SaveFileInIEtcOption saveIni = new SaveFileInIEtcOption();
 
             string[] dataKeys;
 
             // Section and key names are Korean text matched exactly; renaming any of them in the
             // file loses that setting.
-            dataKeys = saveIni.getKey(pathFile + @"\" + "SystemSetting.ini", "나의정보", "");
+            dataKeys = saveIni.getKey(pathFolder + @"\" + "SystemSetting.ini", "나의정보", "");
             if (dataKeys != null && dataKeys.Length > 0)
             {
                 foreach (string keyStr in dataKeys)
                 {
                     if (keyStr == "폰트사이즈")
-                        FontSize = (int)saveIni.getuintValue(pathFile + @"\" + "SystemSetting.ini", "나의정보", keyStr);
+                        FontSize = (int)saveIni.getuintValue(pathFolder + @"\" + "SystemSetting.ini", "나의정보", keyStr);
                     else if (keyStr == "PC대표번호")
-                        PCPhoneNumber = saveIni.getStringValue(pathFile + @"\" + "SystemSetting.ini", "나의정보", keyStr);
+                        PCPhoneNumber = saveIni.getStringValue(pathFolder + @"\" + "SystemSetting.ini", "나의정보", keyStr);
                     else if (keyStr == "PC휴대폰번호")
-                        PCHandPhoneNumber = saveIni.getStringValue(pathFile + @"\" + "SystemSetting.ini", "나의정보", keyStr);
+                        PCHandPhoneNumber = saveIni.getStringValue(pathFolder + @"\" + "SystemSetting.ini", "나의정보", keyStr);
                     else if (keyStr == "PC전화번호")
-                        PCMyPhoneNumber = saveIni.getStringValue(pathFile + @"\" + "SystemSetting.ini", "나의정보", keyStr);
+                        PCMyPhoneNumber = saveIni.getStringValue(pathFolder + @"\" + "SystemSetting.ini", "나의정보", keyStr);
                     else if (keyStr == "연락처고정")
                     {
                         // Only a stored 1 means true; any other number, or text, gives false.
-                        if (saveIni.getuintValue(pathFile + @"\" + "SystemSetting.ini", "나의정보", keyStr) == 1)
+                        if (saveIni.getuintValue(pathFolder + @"\" + "SystemSetting.ini", "나의정보", keyStr) == 1)
                             IsFixConnectPhone = true;
                         else
                             IsFixConnectPhone = false;
@@ -62,30 +62,30 @@ namespace SyreVel.Utils
                 }
             }
             
-            dataKeys = saveIni.getKey(pathFile + @"\" + "SystemSetting.ini", "로그인", "");
+            dataKeys = saveIni.getKey(pathFolder + @"\" + "SystemSetting.ini", "로그인", "");
             if (dataKeys != null && dataKeys.Length > 0)
             {
                 foreach (string keyStr in dataKeys)
                 {
                     if (keyStr == "ID")
-                        ID = saveIni.getStringValue(pathFile + @"\" + "SystemSetting.ini", "로그인", keyStr);
+                        ID = saveIni.getStringValue(pathFolder + @"\" + "SystemSetting.ini", "로그인", keyStr);
                     else if (keyStr == "PWD")
-                        PWD = saveIni.getStringValue(pathFile + @"\" + "SystemSetting.ini", "로그인", keyStr);
+                        PWD = saveIni.getStringValue(pathFolder + @"\" + "SystemSetting.ini", "로그인", keyStr);
                     else if (keyStr == "EPWD")
-                        EPWD = saveIni.getStringValue(pathFile + @"\" + "SystemSetting.ini", "로그인", keyStr);
+                        EPWD = saveIni.getStringValue(pathFolder + @"\" + "SystemSetting.ini", "로그인", keyStr);
                     else if (keyStr == "SPWD")
-                        SPWD = saveIni.getStringValue(pathFile + @"\" + "SystemSetting.ini", "로그인", keyStr);
+                        SPWD = saveIni.getStringValue(pathFolder + @"\" + "SystemSetting.ini", "로그인", keyStr);
                     else if (keyStr == "IsUseAutoID")
                     {
                         // The same rule as above: only 1 turns the flag on.
-                        if(saveIni.getuintValue(pathFile + @"\" + "SystemSetting.ini", "로그인", keyStr) == 1)
+                        if(saveIni.getuintValue(pathFolder + @"\" + "SystemSetting.ini", "로그인", keyStr) == 1)
                             IsUseAutoID = true;
                         else
                             IsUseAutoID = false;
                     }
                     else if (keyStr == "IsUseAutoPWD")
                     {
-                        if (saveIni.getuintValue(pathFile + @"\" + "SystemSetting.ini", "로그인", keyStr) == 1)
+                        if (saveIni.getuintValue(pathFolder + @"\" + "SystemSetting.ini", "로그인", keyStr) == 1)
                             IsUseAutoPWD = true;
                         else
                             IsUseAutoPWD = false;

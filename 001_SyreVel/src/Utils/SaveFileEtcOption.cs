@@ -24,8 +24,7 @@ namespace SyreVel.Utils
                 fs = new FileStream(configPath, FileMode.Create, FileAccess.Write);
                 sw = new StreamWriter(fs, System.Text.Encoding.Default);
 
-                string strData = data;
-                sw.WriteLine(strData);
+                sw.WriteLine(data);
             }
             catch
             { }
@@ -44,7 +43,7 @@ namespace SyreVel.Utils
         /// </summary>
         public string LoadFile(string fileName)
         {
-            string tmpString = string.Empty;
+            string firstLine = string.Empty;
 
             FileStream fs = null;
             StreamReader sr = null;
@@ -58,7 +57,7 @@ namespace SyreVel.Utils
                 fs = new FileStream(configPath, FileMode.OpenOrCreate, FileAccess.Read);
                 sr = new StreamReader(fs, System.Text.Encoding.Default);
                 if (sr.BaseStream.Length > 0)
-                    tmpString = sr.ReadLine().ToLower();
+                    firstLine = sr.ReadLine().ToLower();
             }
             catch
             { }
@@ -69,7 +68,7 @@ namespace SyreVel.Utils
                 if (fs != null)
                     fs.Close();
             }
-            return tmpString;
+            return firstLine;
         }
     }
 }

@@ -53,13 +53,13 @@ namespace SyreVel.Utils
         /// <summary>
         /// Returns null rather than an empty collection when nothing matches.
         /// </summary>
-        public static MatchCollection GetMatch(string sPattern, string str)
+        public static MatchCollection GetMatch(string pattern, string input)
         {
-            Regex r = new Regex(sPattern);
-            MatchCollection m = r.Matches(str);
-            if (m.Count > 0)
+            Regex regex = new Regex(pattern);
+            MatchCollection matches = regex.Matches(input);
+            if (matches.Count > 0)
             {
-                return m;
+                return matches;
             }
             return null;
         }
