@@ -145,31 +145,31 @@ namespace SyreVel.Utils
             }
         }
         
-        private static void Insert(string filePath, string session, string key, string value)
+        private static void Insert(string filePath, string section, string key, string value)
         {
-            WritePrivateProfileString(session, key, value, filePath);
+            WritePrivateProfileString(section, key, value, filePath);
         }
 
-        private static uint getuintValue(string filePath, string session, string key)
+        private static uint getuintValue(string filePath, string section, string key)
         {
-            return GetPrivateProfileInt(session, key, 0, filePath);
+            return GetPrivateProfileInt(section, key, 0, filePath);
         }
 
-        public static string getStringValue(string filePath, string session, string key)
+        public static string getStringValue(string filePath, string section, string key)
         {
             StringBuilder buffer = new StringBuilder(1024);
             // Reads through SaveFileInIEtcOption's import; the result is capped at 1023
             // characters, and a missing key gives an empty string.
-            SaveFileInIEtcOption.GetPrivateProfileString(session, key, string.Empty, buffer, Convert.ToUInt32(buffer.Capacity), filePath);
+            SaveFileInIEtcOption.GetPrivateProfileString(section, key, string.Empty, buffer, Convert.ToUInt32(buffer.Capacity), filePath);
             return buffer.ToString();
         }
 
-        private static string[] getKey(string filePath, string session, string errDefault)
+        private static string[] getKey(string filePath, string section, string errDefault)
         {
             byte[] SectionBuffer = new byte[1024];
             // A null key name asks for every key name in the section, written into the buffer as
             // NUL-separated names.
-            uint len = GetPrivateProfileStringByByteArray(session, null, errDefault, SectionBuffer, Convert.ToUInt32(SectionBuffer.Length), filePath);
+            uint len = GetPrivateProfileStringByByteArray(section, null, errDefault, SectionBuffer, Convert.ToUInt32(SectionBuffer.Length), filePath);
             if (len > 0)
             {
                 // The trailing NUL is dropped before splitting. A section whose names pass 1024

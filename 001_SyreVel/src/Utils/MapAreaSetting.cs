@@ -7,10 +7,10 @@ namespace SyreVel.Utils
 {
     public class MapAreaSetting
     {
-        private static string strLat1 = "";
-        private static string strLng1 = "";
-        private static string strLat2 = "";
-        private static string strLng2 = "";
+        private static string loadingLat = "";
+        private static string loadingLng = "";
+        private static string unloadingLat = "";
+        private static string unloadingLng = "";
         /// <summary>
         /// Gives a map route link from loading to unloading place, or an empty string when either
         /// place cannot be located.
@@ -19,40 +19,40 @@ namespace SyreVel.Utils
         {
             // The fields are static and shared, so two calls running at once can mix up each
             // other's coordinates.
-            strLat1 = "";
-            strLng1 = "";
-            strLat2 = "";
-            strLng2 = "";
+            loadingLat = "";
+            loadingLng = "";
+            unloadingLat = "";
+            unloadingLng = "";
 
             Geo geo = NaverMapApi.getLocation(loading);
             if (geo != null)
             {
                 // Value holds longitude at index 0 and latitude at index 1, as set in getLocation.
-                strLat1 = geo.Value[1];
-                strLng1 = geo.Value[0];
+                loadingLat = geo.Value[1];
+                loadingLng = geo.Value[0];
             }
 
             Geo geo2 = NaverMapApi.getLocation(unLoading);
             if (geo2 != null)
             {
-                strLat2 = geo2.Value[1];
-                strLng2 = geo2.Value[0];
+                unloadingLat = geo2.Value[1];
+                unloadingLng = geo2.Value[0];
             }
 
-            if (string.IsNullOrEmpty(strLat1) ||
-                string.IsNullOrEmpty(strLng1) ||
-                string.IsNullOrEmpty(strLat2) ||
-                string.IsNullOrEmpty(strLng2))
+            if (string.IsNullOrEmpty(loadingLat) ||
+                string.IsNullOrEmpty(loadingLng) ||
+                string.IsNullOrEmpty(unloadingLat) ||
+                string.IsNullOrEmpty(unloadingLng))
                 return "";
 
             string url = @"https://map.naver.com/index.nhn?dlevel=3&slng=paramslng&slat=paramslat&elng=paramelng&elat=paramelat&pathType=0&dtPathType=2&menu=route" +
                                 "&mapMode=0&sText=sposition&eText=eposition";
 
-            url = url.Replace("paramslng", strLng1);
-            url = url.Replace("paramslat", strLat1);
+            url = url.Replace("paramslng", loadingLng);
+            url = url.Replace("paramslat", loadingLat);
             url = url.Replace("sposition", Uri.EscapeDataString(loading));
-            url = url.Replace("paramelng", strLng2);
-            url = url.Replace("paramelat", strLat2);
+            url = url.Replace("paramelng", unloadingLng);
+            url = url.Replace("paramelat", unloadingLat);
             url = url.Replace("eposition", Uri.EscapeDataString(unLoading));
             return url;
         }

@@ -48,38 +48,38 @@ namespace SyreVel.Utils
             string lpFileName			//initialize file
             );
 
-        public void Insert(string filePath, string session, string key, string value)
+        public void Insert(string filePath, string section, string key, string value)
         {
-            WritePrivateProfileString(session, key, value, filePath);
+            WritePrivateProfileString(section, key, value, filePath);
         }
 
 
         /// <summary>
         /// Values are capped at 1023 characters; a missing key gives an empty string.
         /// </summary>
-        public string getStringValue(string filePath, string session, string key)
+        public string getStringValue(string filePath, string section, string key)
         {
             StringBuilder buffer = new StringBuilder(1024);
-            GetPrivateProfileString(session, key, string.Empty, buffer, Convert.ToUInt32(buffer.Capacity), filePath);
+            GetPrivateProfileString(section, key, string.Empty, buffer, Convert.ToUInt32(buffer.Capacity), filePath);
             return buffer.ToString();
         }
 
         /// <summary>
         /// A missing key or non-numeric value gives 0.
         /// </summary>
-        public uint getuintValue(string filePath, string session, string key)
+        public uint getuintValue(string filePath, string section, string key)
         {
-            return GetPrivateProfileInt(session, key, 0, filePath);
+            return GetPrivateProfileInt(section, key, 0, filePath);
         }
 
         /// <summary>
         /// Returns the section's key names, or null when there are none. Names past 1024 bytes are
         /// cut short.
         /// </summary>
-        public string[] getKey(string filePath, string session, string errDefault)
+        public string[] getKey(string filePath, string section, string errDefault)
         {
             byte[] SectionBuffer = new byte[1024];
-            uint len = GetPrivateProfileStringByByteArray(session, null, errDefault, SectionBuffer, Convert.ToUInt32(SectionBuffer.Length), filePath);
+            uint len = GetPrivateProfileStringByByteArray(section, null, errDefault, SectionBuffer, Convert.ToUInt32(SectionBuffer.Length), filePath);
             if (len > 0)
             {
                 return System.Text.Encoding.Default.GetString(SectionBuffer, 0, (int)len - 1).Split('\0');
@@ -90,7 +90,7 @@ namespace SyreVel.Utils
         /// <summary>
         /// Null section and key list every section name in the file.
         /// </summary>
-        public string[] getSessions(string filePath, string errDefault)
+        public string[] getSections(string filePath, string errDefault)
         {
             byte[] SectionBuffer = new byte[1024];
             uint len = GetPrivateProfileStringByByteArray(null, null, errDefault, SectionBuffer, Convert.ToUInt32(SectionBuffer.Length), filePath);
@@ -104,17 +104,17 @@ namespace SyreVel.Utils
         /// <summary>
         /// Writing a null value removes the key.
         /// </summary>
-        public void DeleteKey(string filePath, string session, string key)
+        public void DeleteKey(string filePath, string section, string key)
         {
-            WritePrivateProfileString(session, key, null, filePath);
+            WritePrivateProfileString(section, key, null, filePath);
         }
 
         /// <summary>
         /// A null key removes the whole section.
         /// </summary>
-        public void DeleteSession(string filePath, string session)
+        public void DeleteSection(string filePath, string section)
         {
-            WritePrivateProfileString(session, null, null, filePath);
+            WritePrivateProfileString(section, null, null, filePath);
         }
     }
 }
