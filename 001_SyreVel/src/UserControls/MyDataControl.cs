@@ -155,10 +155,10 @@ namespace SyreVel.UserControls
 			DataTable memberPhoneSource = AccessUserDataClass.MemberPhoneSource;
 			if (memberPhoneSource != null && memberPhoneSource.Rows.Count > 0)
 			{
-				string text = memberPhoneSource.Rows[0]["Phone"].ToString();
+				string firstPhone = memberPhoneSource.Rows[0]["Phone"].ToString();
 				if (memberPhoneSource.Rows.Count > 1)
 				{
-					string text2 = memberPhoneSource.Rows[1]["Phone"].ToString();
+					string secondPhone = memberPhoneSource.Rows[1]["Phone"].ToString();
 				}
 			}
 		}
@@ -167,8 +167,7 @@ namespace SyreVel.UserControls
 		{
 			SaveFileInIEtcOption saveFileInIEtcOption = new SaveFileInIEtcOption();
 			string rootFolder = AccessUserDataClass.RootFolder;
-			string value = "";
-			value = ((!this.checkBoxSaveID.Checked) ? "0" : "1");
+			string value = ((!this.checkBoxSaveID.Checked) ? "0" : "1");
 			saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "IsUseAutoID", value);
 			value = ((!this.checkBoxSavePwd.Checked) ? "0" : "1");
 			saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "IsUseAutoPWD", value);
@@ -199,62 +198,56 @@ namespace SyreVel.UserControls
 			// Both IDs are MyID: only the password changes here, the login ID is passed unchanged
 			// as the new ID.
 			string myID = AccessUserDataClass.MyID;
-			string text = this.textBoxPwd.Text;
-			string myID2 = AccessUserDataClass.MyID;
-			string text2 = this.textBoxChangePwd.Text;
+			string currentPwd = this.textBoxPwd.Text;
+			string newID = AccessUserDataClass.MyID;
+			string newPwd = this.textBoxChangePwd.Text;
 			if (string.IsNullOrEmpty(this.textBoxChangePwd.Text))
 			{
-				OKForm oKForm = new OKForm("변경할 패스워드를 입력해주세요");
-				oKForm.ShowDialog();
+				new OKForm("변경할 패스워드를 입력해주세요").ShowDialog();
 				return;
 			}
 			if (string.IsNullOrEmpty(this.textBoxChangePwdRe.Text))
 			{
-				OKForm oKForm2 = new OKForm("변경할 패스워드(재확인)를 입력해주세요");
-				oKForm2.ShowDialog();
+				new OKForm("변경할 패스워드(재확인)를 입력해주세요").ShowDialog();
 				return;
 			}
 			if (!this.textBoxChangePwd.Text.Equals(this.textBoxChangePwdRe.Text))
 			{
-				OKForm oKForm3 = new OKForm("(재확인) 패스워드가 동일하지 않습니다");
-				oKForm3.ShowDialog();
+				new OKForm("(재확인) 패스워드가 동일하지 않습니다").ShowDialog();
 				return;
 			}
 			// The length rule runs only after both boxes are filled and match; at least 4
 			// characters.
-			if (text2.Length < 4)
+			if (newPwd.Length < 4)
 			{
-				OKForm oKForm4 = new OKForm("패스워드 길이가 너무 짧습니다(4자리이상)");
-				oKForm4.ShowDialog();
+				new OKForm("패스워드 길이가 너무 짧습니다(4자리이상)").ShowDialog();
 				return;
 			}
-			if (!DRAVIVOConverter.PasswordCheck2(text2))
+			if (!DRAVIVOConverter.PasswordCheck2(newPwd))
 			{
-				OKForm oKForm5 = new OKForm("연속된 숫자는 패스워드로 사용할 수 없습니다");
-				oKForm5.ShowDialog();
+				new OKForm("연속된 숫자는 패스워드로 사용할 수 없습니다").ShowDialog();
 				return;
 			}
-			DataTable dataTable = MemberAction.P_Update_MemberPCAccess(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum, myID, text, myID2, text2);
+			DataTable dataTable = MemberAction.P_Update_MemberPCAccess(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum, myID, currentPwd, newID, newPwd);
 			if (dataTable != null && dataTable.Rows.Count >= 1)
 			{
-				object obj = dataTable.Rows[0]["ResultValue"];
+				object resultValue = dataTable.Rows[0]["ResultValue"];
 				// Equals on the boxed value only matches an Int32 of 1; a 1 returned as another
 				// numeric type or as text counts as failure.
-				if (obj != null && obj.Equals(1))
+				if (resultValue != null && resultValue.Equals(1))
 				{
 					this.textBoxChangePwd.Text = "";
 					this.textBoxChangePwdRe.Text = "";
 					this.textBoxPwd.Text = "";
-					OKForm oKForm6 = new OKForm("수정이 완료되었습니다");
-					oKForm6.ShowDialog();
+					new OKForm("수정이 완료되었습니다").ShowDialog();
 					SaveFileInIEtcOption saveFileInIEtcOption = new SaveFileInIEtcOption();
 					string rootFolder = AccessUserDataClass.RootFolder;
 					// The ini file and MyPWD both get the SPWD form of the new password, so a
 					// later toggle of the save-password box writes the same form.
-					string value = DRAVIVOConverter.SPWD(text2);
+					string newSecurityPwd = DRAVIVOConverter.SPWD(newPwd);
 					if (MyDatas.IsUseAutoID)
 					{
-						saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "ID", myID2);
+						saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "ID", newID);
 					}
 					else
 					{
@@ -262,25 +255,23 @@ namespace SyreVel.UserControls
 					}
 					if (MyDatas.IsUseAutoPWD)
 					{
-						saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "SPWD", value);
+						saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "SPWD", newSecurityPwd);
 					}
 					else
 					{
 						saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "SPWD", "");
 					}
-					AccessUserDataClass.MyID = myID2;
-					AccessUserDataClass.MyPWD = value;
+					AccessUserDataClass.MyID = newID;
+					AccessUserDataClass.MyPWD = newSecurityPwd;
 					return;
 				}
 				// Any other result value is shown to the user as the message text.
-				OKForm oKForm7 = new OKForm(obj.ToString());
-				oKForm7.ShowDialog();
+				new OKForm(resultValue.ToString()).ShowDialog();
 				return;
 			}
 			else
 			{
-				OKForm oKForm8 = new OKForm("수정 실패");
-				oKForm8.ShowDialog();
+				new OKForm("수정 실패").ShowDialog();
 				return;
 			}
 		}
@@ -289,9 +280,9 @@ namespace SyreVel.UserControls
 		{
 			// Parse cannot fail on user typing because the DropDownList style limits the text to
 			// the listed sizes 9 to 15.
-			int num = int.Parse(this.comboBoxFontSize.Text);
+			int fontSize = int.Parse(this.comboBoxFontSize.Text);
 			SaveFileInIEtcOption saveFileInIEtcOption = new SaveFileInIEtcOption();
-			saveFileInIEtcOption.Insert(AccessUserDataClass.RootFolder + "\\SystemSetting.ini", "나의정보", "폰트사이즈", num.ToString());
+			saveFileInIEtcOption.Insert(AccessUserDataClass.RootFolder + "\\SystemSetting.ini", "나의정보", "폰트사이즈", fontSize.ToString());
 			MyDatas.GetMyDatas();
 			OKForm oKForm = new OKForm("내 컴퓨터에 저장 완료");
 			oKForm.ShowDialog();
@@ -311,11 +302,11 @@ namespace SyreVel.UserControls
 			// A negative row index is the header row, so header clicks are ignored.
 			if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && this.exDataGridViewList.Columns[e.ColumnIndex].Name == "Del")
 			{
-				string text = this.exDataGridViewList.Rows[e.RowIndex].Cells["Phone"].Value.ToString();
+				string phone = this.exDataGridViewList.Rows[e.RowIndex].Cells["Phone"].Value.ToString();
 				// The grid shows GHP-formatted numbers, so the raw value is reduced to digits
 				// before it is sent for deletion.
-				text = DRAVIVOConverter.ToPhoneOnlyNumber(text);
-				DataTable dataTable = MemberAction.P_Delete_MemberPhone(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum, text);
+				phone = DRAVIVOConverter.ToPhoneOnlyNumber(phone);
+				DataTable dataTable = MemberAction.P_Delete_MemberPhone(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum, phone);
 				if (dataTable != null && dataTable.Rows.Count >= 1 && dataTable.Rows[0]["ResultValue"].Equals(1))
 				{
 					this.exDataGridViewList.DataSource = MemberAction.P_Select_MemberPhone_Target(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
@@ -331,37 +322,33 @@ namespace SyreVel.UserControls
 
 		private void buttonInsertPhone_Click(object sender, EventArgs e)
 		{
-			string text = this.textBoxTel.Text;
+			string phone = this.textBoxTel.Text;
 			// Emptiness and the 8-character minimum are checked on the value returned by
 			// ToPhoneOnlyNumber, not on the typed text.
-			text = DRAVIVOConverter.ToPhoneOnlyNumber(text);
-			if (string.IsNullOrEmpty(text))
+			phone = DRAVIVOConverter.ToPhoneOnlyNumber(phone);
+			if (string.IsNullOrEmpty(phone))
 			{
-				OKForm oKForm = new OKForm("추가할 전화번호를 입력하세요");
-				oKForm.ShowDialog();
+				new OKForm("추가할 전화번호를 입력하세요").ShowDialog();
 				return;
 			}
-			if (text.Length < 8)
+			if (phone.Length < 8)
 			{
-				OKForm oKForm2 = new OKForm("전화번호는 최소 8자 이상이여야 합니다");
-				oKForm2.ShowDialog();
+				new OKForm("전화번호는 최소 8자 이상이여야 합니다").ShowDialog();
 				return;
 			}
 			if (AccessUserDataClass.MemberProperty == null || AccessUserDataClass.MemberProperty.MemberNum == null)
 			{
-				OKForm oKForm3 = new OKForm("등록 실패 : 회원 정보를 찾을수 없습니다");
-				oKForm3.ShowDialog();
+				new OKForm("등록 실패 : 회원 정보를 찾을수 없습니다").ShowDialog();
 				return;
 			}
-			DataTable dataTable = MemberAction.P_Insert_MemberPhone(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum, text);
+			DataTable dataTable = MemberAction.P_Insert_MemberPhone(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum, phone);
 			if (dataTable != null && dataTable.Rows.Count >= 1 && dataTable.Rows[0]["ResultValue"].Equals(1))
 			{
 				this.exDataGridViewList.DataSource = MemberAction.P_Select_MemberPhone_Target(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
 				this.textBoxTel.Text = "";
 				return;
 			}
-			OKForm oKForm4 = new OKForm("등록 실패 : 이미 등록된 전화번호인지 확인해 주세요");
-			oKForm4.ShowDialog();
+			new OKForm("등록 실패 : 이미 등록된 전화번호인지 확인해 주세요").ShowDialog();
 			this.exDataGridViewList.DataSource = MemberAction.P_Select_MemberPhone_Target(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
 		}
 

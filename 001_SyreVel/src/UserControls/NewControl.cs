@@ -43,38 +43,32 @@ namespace SyreVel.UserControls
 
             if (string.IsNullOrEmpty(myID))
             {
-                OKForm oKForm = new OKForm("아이디를 입력해주세요");
-                oKForm.ShowDialog();
+                new OKForm("아이디를 입력해주세요").ShowDialog();
                 return;
             }
             if (string.IsNullOrEmpty(myPwd))
             {
-                OKForm oKForm2 = new OKForm("패스워드를 입력해주세요");
-                oKForm2.ShowDialog();
+                new OKForm("패스워드를 입력해주세요").ShowDialog();
                 return;
             }
             if (string.IsNullOrEmpty(this.textBoxPwdRe.Text))
             {
-                OKForm oKForm3 = new OKForm("패스워드(재확인)를 입력해주세요");
-                oKForm3.ShowDialog();
+                new OKForm("패스워드(재확인)를 입력해주세요").ShowDialog();
                 return;
             }
             if (!myPwd.Equals(this.textBoxPwdRe.Text))
             {
-                OKForm oKForm4 = new OKForm("(재확인) 패스워드가 동일하지 않습니다");
-                oKForm4.ShowDialog();
+                new OKForm("(재확인) 패스워드가 동일하지 않습니다").ShowDialog();
                 return;
             }
             if (myPwd.Length < 4)
             {
-                OKForm oKForm5 = new OKForm("패스워드 길이가 너무 짧습니다(4자리이상)");
-                oKForm5.ShowDialog();
+                new OKForm("패스워드 길이가 너무 짧습니다(4자리이상)").ShowDialog();
                 return;
             }
             if (!DRAVIVOConverter.PasswordCheck2(myPwd))
             {
-                OKForm oKForm6 = new OKForm("연속된 숫자는 패스워드로 사용할 수 없습니다");
-                oKForm6.ShowDialog();
+                new OKForm("연속된 숫자는 패스워드로 사용할 수 없습니다").ShowDialog();
                 return;
             }
 
@@ -82,14 +76,12 @@ namespace SyreVel.UserControls
             string myPhone = DRAVIVOConverter.ToPhoneOnlyNumber(this.textBoxPhone1.Text);
             if (string.IsNullOrEmpty(myPhone))
             {
-                OKForm oKForm7 = new OKForm("휴대폰 번호를 입력하세요");
-                oKForm7.ShowDialog();
+                new OKForm("휴대폰 번호를 입력하세요").ShowDialog();
                 return;
             }
             if (myPhone.Length < 8)
             {
-                OKForm oKForm8 = new OKForm("전화번호는 최소 8자 이상이여야 합니다");
-                oKForm8.ShowDialog();
+                new OKForm("전화번호는 최소 8자 이상이여야 합니다").ShowDialog();
                 return;
             }
 
@@ -114,13 +106,12 @@ namespace SyreVel.UserControls
                                                                                       this.textBoxAccounter.Text);
             if (dataTable != null && dataTable.Rows.Count >= 1)
             {
-                object obj = dataTable.Rows[0]["ResultValue"];
+                object resultValue = dataTable.Rows[0]["ResultValue"];
                 // Only an Int32 of 1 counts as success, the same reading as MyDataControl.
-                if (obj != null && obj.Equals(1))
+                if (resultValue != null && resultValue.Equals(1))
                 {
                     this.ClearText();
-                    OKForm oKForm9 = new OKForm("회원 가입 신청이 접수되었습니다");
-                    oKForm9.ShowDialog();
+                    new OKForm("회원 가입 신청이 접수되었습니다").ShowDialog();
 
                     //로그인 폼으로 이동
                     if (LoginForm != null)
@@ -130,14 +121,12 @@ namespace SyreVel.UserControls
                     return;
                 }
                 // Any other result value (a taken ID, for one) is shown as the message text.
-                OKForm oKForm10 = new OKForm(obj.ToString());
-                oKForm10.ShowDialog();
+                new OKForm(resultValue.ToString()).ShowDialog();
                 return;
             }
             else
             {
-                OKForm oKForm11 = new OKForm("회원 가입 신청 실패");
-                oKForm11.ShowDialog();
+                new OKForm("회원 가입 신청 실패").ShowDialog();
                 return;
             }
         }
