@@ -20,14 +20,14 @@ namespace SyreVel
         private void MainForm_Load(object sender, EventArgs e)
         {
             AccessUserDataClass.MyCenterNum=1000;
-            Process[] RunPro = null;
+            Process[] runningProcesses = null;
             //프로그램 여러개 실행금지
             try
             {
-                RunPro = Process.GetProcessesByName("SyreVel");
+                runningProcesses = Process.GetProcessesByName("SyreVel");
                 // GetProcessesByName also returns this process, so a count above 1 means another
                 // copy with the same process name is already running.
-                if (RunPro != null && RunPro.Length > 1)
+                if (runningProcesses != null && runningProcesses.Length > 1)
                 {
                     OKForm fm = new OKForm("이미 실행중입니다");
                     fm.ShowDialog();
@@ -191,9 +191,9 @@ namespace SyreVel
             }
 
             // Senders not implementing UserControlInterface are ignored.
-            UserControlInterface ns = sender as UserControlInterface;
+            UserControlInterface control = sender as UserControlInterface;
 
-            if (ns != null && ns.SetUserControl != null)
+            if (control != null && control.SetUserControl != null)
             {
 
                 CloseForm();
@@ -201,9 +201,9 @@ namespace SyreVel
 
                 // This blocks the UI thread for 100 ms on every switch.
                 System.Threading.Thread.Sleep(100);
-                ns.SetUserControl.Dock = DockStyle.Fill;
-                ns.SetUserControl.Visible = true;
-                this.MainPanel.Controls.Add(ns.SetUserControl);
+                control.SetUserControl.Dock = DockStyle.Fill;
+                control.SetUserControl.Visible = true;
+                this.MainPanel.Controls.Add(control.SetUserControl);
                 
 
 
@@ -217,8 +217,8 @@ namespace SyreVel
 		/// <param name="e"></param>
 		private void mainTopButtonControl_LoginForm(object sender, EventArgs e)
         {
-            UserControlInterface ns = sender as UserControlInterface;
-            if (ns != null && ns.SetLoginControl != null)
+            UserControlInterface control = sender as UserControlInterface;
+            if (control != null && control.SetLoginControl != null)
             {
 
 
@@ -226,9 +226,9 @@ namespace SyreVel
                 CloseForm();
 
                 System.Threading.Thread.Sleep(100);
-                ns.SetLoginControl.Dock = DockStyle.Fill;
-                ns.SetLoginControl.Visible = true;
-                this.MainPanel.Controls.Add(ns.SetLoginControl);
+                control.SetLoginControl.Dock = DockStyle.Fill;
+                control.SetLoginControl.Visible = true;
+                this.MainPanel.Controls.Add(control.SetLoginControl);
             }
             // The title changes only after a login that has center data.
             if (AccessUserDataClass.centerProperty != null && AccessUserDataClass.IsAccess)

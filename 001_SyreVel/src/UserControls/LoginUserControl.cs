@@ -106,12 +106,12 @@ namespace SyreVel.UserControls
             this.textBoxID.SelectAll();
 
             //센터 정보를 가져옴
-            var temp = new DBCommonAction().P_Login_InitCenterData(AccessUserDataClass.MyCenterNum);
+            var centerTable = new DBCommonAction().P_Login_InitCenterData(AccessUserDataClass.MyCenterNum);
             // Without a center row, auto-login is not attempted and the TextChanged handler is
             // never attached.
-            if (temp != null && temp.Rows.Count > 0)    //센터 정보가 있으면
+            if (centerTable != null && centerTable.Rows.Count > 0)    //센터 정보가 있으면
             {
-                AccessUserDataClass.centerProperty = new Center(temp.Rows[0]);
+                AccessUserDataClass.centerProperty = new Center(centerTable.Rows[0]);
                 if (AccessUserDataClass.centerProperty != null) //센터 정보가 있으면
                 {
                     this.Text = "한빛물류를 찾아주셔서 감사합니다";
@@ -243,8 +243,7 @@ namespace SyreVel.UserControls
             // With AutoLogin set, this tests the saved value rather than the box content.
             if(string.IsNullOrEmpty(myID) || string.IsNullOrEmpty(mySecurityPWD))
             {
-                var temp = new OKForm("아이디/패스워드를 다시 확인해 주세요");
-                temp.ShowDialog();
+                new OKForm("아이디/패스워드를 다시 확인해 주세요").ShowDialog();
 
                 this.textBoxID.Enabled = true;
                 this.textBoxPassword.Enabled = true;
@@ -285,53 +284,53 @@ namespace SyreVel.UserControls
                         AccessUserDataClass.IsAccess = true;     //회원 로그인으로 전환
 
                         //로그인 설정 아이디 보관함으로 알파와 사용자 로그인으로 연동을 해줌
-                        SaveFileInIEtcOption temp_save = new SaveFileInIEtcOption();
+                        SaveFileInIEtcOption saveFileInIEtcOption = new SaveFileInIEtcOption();
 
-                        string savepath = AccessUserDataClass.RootFolder;
-                        string tempwrite = "";
+                        string rootFolder = AccessUserDataClass.RootFolder;
+                        string value = "";
 
                         if (this.checkBoxSaveID.Checked)
                         {
-                            tempwrite = "1";
+                            value = "1";
                         }
                         else
                         {
-                            tempwrite = "0";
+                            value = "0";
                         }
                         // The flags are written as "1"/"0" in the 로그인 section. Their key names
                         // match the MyDatas fields that Load reads.
-                        temp_save.Insert(savepath + "\\SystemSetting.ini", "로그인", "IsUseAutoID", tempwrite);
+                        saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "IsUseAutoID", value);
 
                         if (this.checkBoxSavePwd.Checked)
                         {
-                            tempwrite = "1";
+                            value = "1";
                         }
                         else
                         {
-                            tempwrite = "0";
+                            value = "0";
                         }
-                        temp_save.Insert(savepath + "\\SystemSetting.ini", "로그인", "IsUseAutoPWD", tempwrite);
+                        saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "IsUseAutoPWD", value);
 
                         //ID 기록
                         if (this.checkBoxSaveID.Checked)
                         {
-                            temp_save.Insert(savepath + "\\SystemSetting.ini", "로그인", "ID", AccessUserDataClass.MyID);
+                            saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "ID", AccessUserDataClass.MyID);
                         }
                         else
                         {
                             // An empty value makes Load's IsNullOrEmpty check skip filling the box
                             // next time, even if the flag is later set.
-                            temp_save.Insert(savepath + "\\SystemSetting.ini", "로그인", "ID", string.Empty);
+                            saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "ID", string.Empty);
                         }
 
                         //비밀번호 기록
                         if (this.checkBoxSavePwd.Checked)
                         {
-                            temp_save.Insert(savepath + "\\SystemSetting.ini", "로그인", "SPWD", AccessUserDataClass.MyPWD);
+                            saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "SPWD", AccessUserDataClass.MyPWD);
                         }
                         else
                         {
-                            temp_save.Insert(savepath + "\\SystemSetting.ini", "로그인", "SPWD", string.Empty);
+                            saveFileInIEtcOption.Insert(rootFolder + "\\SystemSetting.ini", "로그인", "SPWD", string.Empty);
                         }
 
                         //로그인 성공 이벤트가 있으면 이벤트를 던져줌
@@ -347,8 +346,7 @@ namespace SyreVel.UserControls
                 }
 
                 //로그인 실패면 알린다.
-                var tobj_noId = new OKForm("아이디/패스워드를 다시 확인해 주세요");
-                tobj_noId.ShowDialog();
+                new OKForm("아이디/패스워드를 다시 확인해 주세요").ShowDialog();
                 this.textBoxID.Enabled = true;
                 this.textBoxPassword.Enabled = true;
                 // Cleared so that the next attempt converts whatever is typed instead of resending
@@ -358,10 +356,9 @@ namespace SyreVel.UserControls
 
                 return;
             }
-            catch (Exception tobj_Exception)
+            catch (Exception ex)
             {
-                var tobj = new OKForm(tobj_Exception.Message);
-                tobj.ShowDialog();
+                new OKForm(ex.Message).ShowDialog();
                 this.textBoxID.Enabled = true;
                 this.textBoxPassword.Enabled = true;
                 // AutoLogin is left as it was here, so a retry after an exception still sends the
