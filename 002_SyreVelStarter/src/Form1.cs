@@ -186,12 +186,12 @@ namespace SyreVelStarter
             }
         }
 
-        private bool CheckUpdate(string urlpath, string LocalWriteTime)
+        private bool CheckUpdate(string urlpath, string lastWriteTime)
         {
             if (updateFileCheckList.ContainsKey(urlpath))
             {
-                string XMLWriteTime = updateFileCheckList[urlpath];
-                if (LocalWriteTime == XMLWriteTime)
+                string localWriteTime = updateFileCheckList[urlpath];
+                if (lastWriteTime == localWriteTime)
                     return true;
             }
 
@@ -199,7 +199,7 @@ namespace SyreVelStarter
 
         }
 
-        private void DownloadFiles(object urlpath, object length, object write)
+        private void DownloadFiles(object urlpath, object length, object lastWriteTime)
         {
             Uri DownloadUri = ConvertUrl(GetUrlPath(urlpath.ToString()));
             string fileName = GetDownloadPath(urlpath.ToString());
@@ -238,14 +238,14 @@ namespace SyreVelStarter
             return new Uri(remoteUri);
         }
 
-        private string GetDownloadPath(string decriptionPath, string fileName)
+        private string GetDownloadPath(string relativePath, string fileName)
         {
-            return EnsureUnderStartupPath(string.Format("{0}{1}{2}", Application.StartupPath + @"\", decriptionPath.Replace("/", "\\"), fileName));
+            return EnsureUnderStartupPath(string.Format("{0}{1}{2}", Application.StartupPath + @"\", relativePath.Replace("/", "\\"), fileName));
         }
 
-        private string GetDownloadPath(string decriptionPath)
+        private string GetDownloadPath(string relativePath)
         {
-            return EnsureUnderStartupPath(string.Format("{0}{1}", Application.StartupPath + @"\", decriptionPath.Replace("/", "\\")));
+            return EnsureUnderStartupPath(string.Format("{0}{1}", Application.StartupPath + @"\", relativePath.Replace("/", "\\")));
         }
 
         private static string EnsureUnderStartupPath(string path)
@@ -259,14 +259,14 @@ namespace SyreVelStarter
             return fullPath;
         }
 
-        private string GetUrlPath(string decriptionPath)
+        private string GetUrlPath(string relativePath)
         {
-            return string.Format("{0}{1}", defaultUrl, decriptionPath.Replace("\\", "/"));
+            return string.Format("{0}{1}", defaultUrl, relativePath.Replace("\\", "/"));
         }
 
-        private string GetUrlPath(string decriptionPath, string fileName)
+        private string GetUrlPath(string relativePath, string fileName)
         {
-            string result = string.Format("{0}{1}{2}", this.defaultUrl, decriptionPath.Replace("\\", "/"), fileName);
+            string result = string.Format("{0}{1}{2}", this.defaultUrl, relativePath.Replace("\\", "/"), fileName);
             return result.Substring(0, result.LastIndexOf('/') + 1);
         }
     }

@@ -114,13 +114,13 @@ namespace CyraTro
                     {
                         ProfileURL = dt.Rows[0]["ProfileSecurity"].ToString();
                         ProfileSCSURL = dt.Rows[0]["ProfileSSL"].ToString();
-                        string CenterNumstring = dt.Rows[0]["MemberNum"].ToString();
+                        string memberNo = dt.Rows[0]["MemberNum"].ToString();
                         AccessProfileKey = dt.Rows[0]["AccessProfileKey"].ToString();
                         AuthKey = dt.Rows[0]["AuthKey"].ToString();
                         // int.Parse throws on an empty or non-numeric MemberNum, and the inner
                         // catch turns that into Auth false. The string fields read above keep
                         // whatever values they were given.
-                        MemberNum = int.Parse(CenterNumstring);
+                        MemberNum = int.Parse(memberNo);
 
                         // A nonzero member number plus at least one profile address is needed. The
                         // SSL address is checked first, so when both are present ProfileSCS is
@@ -210,10 +210,10 @@ namespace CyraTro
                     {
                         ProfileURL = dt.Rows[0]["ProfileSecurity"].ToString();
                         ProfileSCSURL = dt.Rows[0]["ProfileSSL"].ToString();
-                        string CenterNumstring = dt.Rows[0]["MemberNum"].ToString();
+                        string memberNo = dt.Rows[0]["MemberNum"].ToString();
                         AccessProfileKey = dt.Rows[0]["AccessProfileKey"].ToString();
                         AuthKey = dt.Rows[0]["AuthKey"].ToString();
-                        MemberNum = int.Parse(CenterNumstring);
+                        MemberNum = int.Parse(memberNo);
 
                         // The SSL address is preferred over the plain profile address, and a
                         // member number of zero always fails.
@@ -288,12 +288,12 @@ namespace CyraTro
                     try
                     {
                         ProfileSCSURL = dt.Rows[0]["ProfileSSL"].ToString();
-                        string CenterNumstring = dt.Rows[0]["MemberNum"].ToString();
+                        string memberNo = dt.Rows[0]["MemberNum"].ToString();
                         AccessProfileKey = dt.Rows[0]["AccessProfileKey"].ToString();
                         AuthKey = dt.Rows[0]["AuthKey"].ToString();
                         // A non-numeric MemberNum throws here, and the inner catch sets Auth to
                         // false.
-                        MemberNum = int.Parse(CenterNumstring);
+                        MemberNum = int.Parse(memberNo);
 
                         if (!string.IsNullOrEmpty(ProfileSCSURL) && MemberNum != 0)
                         {
