@@ -59,7 +59,7 @@ namespace SyreVel.Tests
                     AppDriver.Find<CheckBox>(view, "checkBoxSaveID").Checked = true;
                     AppDriver.Find<CheckBox>(view, "checkBoxSavePwd").Checked = true;
                 }
-                Button change = AppDriver.Find<Button>(view, "buttonUpdatePCID");
+                Button change = AppDriver.Find<Button>(view, "buttonChangePwd");
                 TextBox now = AppDriver.Find<TextBox>(view, "textBoxPwd"), next = AppDriver.Find<TextBox>(view, "textBoxChangePwd"), again = AppDriver.Find<TextBox>(view, "textBoxChangePwdRe");
                 string[] Change(string current, string pwd, string re)
                 {

@@ -165,7 +165,7 @@ namespace SyreVel
             
         }
 
-        private void CloseForm()
+        private void ClearMainPanel()
         {
 
 
@@ -196,7 +196,7 @@ namespace SyreVel
             if (control != null && control.SetUserControl != null)
             {
 
-                CloseForm();
+                ClearMainPanel();
 
 
                 // This blocks the UI thread for 100 ms on every switch.
@@ -223,7 +223,7 @@ namespace SyreVel
 
 
 
-                CloseForm();
+                ClearMainPanel();
 
                 System.Threading.Thread.Sleep(100);
                 control.SetLoginControl.Dock = DockStyle.Fill;

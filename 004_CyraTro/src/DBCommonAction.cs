@@ -99,11 +99,11 @@ namespace CyraTro
 
                 if (!IsSCS)
                 {
-                    dt = Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    dt = Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    dt = Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    dt = Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
 
                 // Exactly one row counts as a reply. Zero rows or several rows leave Auth false
@@ -196,11 +196,11 @@ namespace CyraTro
 
                 if (!IsSCS)
                 {
-                    dt = Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    dt = Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    dt = Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    dt = Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
 
                 // Only a single-row reply is accepted, the same as in Login.
@@ -276,11 +276,11 @@ namespace CyraTro
 
                 if (!IsSCS)
                 {
-                    dt = Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    dt = Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    dt = Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    dt = Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
 
                 if (dt != null && dt.Rows.Count == 1)
@@ -341,11 +341,11 @@ namespace CyraTro
                 // taken.
                 if (IsSCS)
                 {
-                    return Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    return Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
             }
             catch (Exception)
@@ -372,11 +372,11 @@ namespace CyraTro
             {
                 if (IsSCS)
                 {
-                    return Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    return Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
             }
             catch (Exception)
@@ -426,11 +426,11 @@ namespace CyraTro
             {
                 if (IsSCS)
                 {
-                    return Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    return Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
             }
             catch (Exception)
@@ -505,11 +505,11 @@ namespace CyraTro
             {
                 if (IsSCS)
                 {
-                    return Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    return Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
             }
             catch (Exception)
@@ -540,11 +540,11 @@ namespace CyraTro
             {
                 if (IsSCS)
                 {
-                    return Decompress.GetDate(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(EGCISCSService.PG(spCoreName, listParamName, listParamValue));
                 }
                 else
                 {
-                    return Decompress.GetDate(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
+                    return Decompress.GetData(DRAVIVOService.PG(spCoreName, listParamName, listParamValue));
                 }
             }
             catch (Exception)

@@ -34,7 +34,7 @@ namespace CyraTro
         {
             try
             {
-                return Decompress.GetDate(DRAVIVOService.PGSecurity(DBCommonAction.AccessProfileKey, DBCommonAction.AuthKey, spName, listParamName, listParamValue));
+                return Decompress.GetData(DRAVIVOService.PGSecurity(DBCommonAction.AccessProfileKey, DBCommonAction.AuthKey, spName, listParamName, listParamValue));
             }
             catch (Exception)
             {

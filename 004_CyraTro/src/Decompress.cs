@@ -12,7 +12,7 @@ namespace CyraTro
         /// <summary>
         /// 응답의 첫번째 테이블, 응답이 비었으면 null
         /// </summary>
-        public static DataTable GetDate(byte[] data)
+        public static DataTable GetData(byte[] data)
         {
             if (data == null || data.Length == 0)
             {

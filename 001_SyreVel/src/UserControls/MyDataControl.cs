@@ -36,7 +36,7 @@ namespace SyreVel.UserControls
 
 		private Label label5;
 
-		private Button buttonUpdatePCID;
+		private Button buttonChangePwd;
 
 		private Label label2;
 
@@ -193,7 +193,7 @@ namespace SyreVel.UserControls
 			oKForm.ShowDialog();
 		}
 
-		private void buttonUpdatePCID_Click(object sender, EventArgs e)
+		private void buttonChangePwd_Click(object sender, EventArgs e)
 		{
 			// Both IDs are MyID: only the password changes here, the login ID is passed unchanged
 			// as the new ID.
@@ -373,7 +373,7 @@ namespace SyreVel.UserControls
 			this.label3 = new Label();
 			this.textBoxChangePwd = new TextBox();
 			this.label5 = new Label();
-			this.buttonUpdatePCID = new Button();
+			this.buttonChangePwd = new Button();
 			this.label2 = new Label();
 			this.textBoxChangePwdRe = new TextBox();
 			this.label9 = new Label();
@@ -472,18 +472,18 @@ namespace SyreVel.UserControls
 			this.label5.TabIndex = 955;
 			this.label5.Text = "새 비밀번호";
 			this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.buttonUpdatePCID.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-			this.buttonUpdatePCID.FlatStyle = FlatStyle.Flat;
-			this.buttonUpdatePCID.Font = new System.Drawing.Font("굴림", 20f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
-			this.buttonUpdatePCID.ForeColor = System.Drawing.Color.Black;
-			this.buttonUpdatePCID.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonUpdatePCID.Location = new System.Drawing.Point(154, 177);
-			this.buttonUpdatePCID.Name = "buttonUpdatePCID";
-			this.buttonUpdatePCID.Size = new System.Drawing.Size(266, 53);
-			this.buttonUpdatePCID.TabIndex = 957;
-			this.buttonUpdatePCID.Text = "비밀번호 변경";
-			this.buttonUpdatePCID.UseVisualStyleBackColor = false;
-			this.buttonUpdatePCID.Click += new EventHandler(this.buttonUpdatePCID_Click);
+			this.buttonChangePwd.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+			this.buttonChangePwd.FlatStyle = FlatStyle.Flat;
+			this.buttonChangePwd.Font = new System.Drawing.Font("굴림", 20f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
+			this.buttonChangePwd.ForeColor = System.Drawing.Color.Black;
+			this.buttonChangePwd.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.buttonChangePwd.Location = new System.Drawing.Point(154, 177);
+			this.buttonChangePwd.Name = "buttonChangePwd";
+			this.buttonChangePwd.Size = new System.Drawing.Size(266, 53);
+			this.buttonChangePwd.TabIndex = 957;
+			this.buttonChangePwd.Text = "비밀번호 변경";
+			this.buttonChangePwd.UseVisualStyleBackColor = false;
+			this.buttonChangePwd.Click += new EventHandler(this.buttonChangePwd_Click);
 			this.label2.Font = new System.Drawing.Font("굴림체", 13f, System.Drawing.FontStyle.Bold);
 			this.label2.ForeColor = System.Drawing.Color.Black;
 			this.label2.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -565,7 +565,7 @@ namespace SyreVel.UserControls
 			this.checkBoxSaveID.Text = "아이디 저장";
 			this.checkBoxSaveID.UseVisualStyleBackColor = true;
 			this.groupBox2.Controls.Add(this.textBoxPwd);
-			this.groupBox2.Controls.Add(this.buttonUpdatePCID);
+			this.groupBox2.Controls.Add(this.buttonChangePwd);
 			this.groupBox2.Controls.Add(this.textBoxChangePwd);
 			this.groupBox2.Controls.Add(this.textBoxChangePwdRe);
 			this.groupBox2.Controls.Add(this.label3);
