@@ -424,12 +424,11 @@ namespace SyreVel.UserControls
             this.Cursor = Cursors.Default;
         }
 
-        private void UpdateFavoritesOrderSetting(object num)
+        private void UpdateFavoritesOrderSetting(object favoritesNum)
         {
-            if (num != null)
+            if (favoritesNum != null)
             {
-                DataTable table = null;
-                table = OrderAction.P_Select_OrderFavorites_Target(num);
+                DataTable table = OrderAction.P_Select_OrderFavorites_Target(favoritesNum);
                 if ((table != null) && (table.Rows.Count > 0))
                 {
                     Order order = new Order(table.Rows[0]);
@@ -439,23 +438,23 @@ namespace SyreVel.UserControls
                     this.comboBoxUSiDo.Text = "";
                     // Substring(0, 2) throws if the stored area, after trimming, is shorter than
                     // two characters. The region match only looks at its first two characters.
-                    string str = this.textBoxLoadingArea.Text.Trim().Substring(0, 2);
-                    string str2 = this.textBoxUnloadingArea.Text.Trim().Substring(0, 2);
+                    string loadingPrefix = this.textBoxLoadingArea.Text.Trim().Substring(0, 2);
+                    string unloadingPrefix = this.textBoxUnloadingArea.Text.Trim().Substring(0, 2);
                     // Every entry in SIDOS is tested and the last match wins. If more than one
                     // entry is contained in the two-character prefix, the later one in the list
                     // sets the combo.
-                    foreach (string str3 in this.SIDOS)
+                    foreach (string sido in this.SIDOS)
                     {
-                        if (str.Contains(str3))
+                        if (loadingPrefix.Contains(sido))
                         {
-                            this.comboBoxLSiDo.Text = str3;
+                            this.comboBoxLSiDo.Text = sido;
                         }
                     }
-                    foreach (string str4 in this.SIDOS)
+                    foreach (string sido in this.SIDOS)
                     {
-                        if (str2.Contains(str4))
+                        if (unloadingPrefix.Contains(sido))
                         {
-                            this.comboBoxUSiDo.Text = str4;
+                            this.comboBoxUSiDo.Text = sido;
                         }
                     }
                     this.textBoxMemo.Text = order.Memo.ToString();
@@ -465,45 +464,45 @@ namespace SyreVel.UserControls
                     this.checkBoxLoadingToday.Checked = true;
                     this.checkBoxUnLoadingToday.Checked = true;
                     object loadingTime = order.LoadingTime;
-                    string source = "";
+                    string loadingTimeText = "";
                     if (loadingTime != null)
                     {
-                        source = loadingTime.ToString();
+                        loadingTimeText = loadingTime.ToString();
                     }
                     // This runs before the 오전중/오후중 test. That test then overwrites the hour with
                     // "" for those two values, so "시간" survives only when the text is neither one
                     // of them nor empty.
-                    if (source.Contains(":"))
+                    if (loadingTimeText.Contains(":"))
                     {
-                        this.comboBoxOrderLoadingTime.Text = source.Split(new char[] { ':' })[0];
+                        this.comboBoxOrderLoadingTime.Text = loadingTimeText.Split(new char[] { ':' })[0];
                     }
                     else
                     {
                         this.comboBoxOrderLoadingTime.Text = "시간";
                     }
-                    if (source.Trim().Equals("오전중"))
+                    if (loadingTimeText.Trim().Equals("오전중"))
                     {
                         this.comboBoxOrderLoadingTimeType.Text = "오전중";
                         this.comboBoxOrderLoadingTime.Text = "";
                         this.checkBoxMin30.Checked = false;
                     }
-                    else if (source.Trim().Equals("오후중"))
+                    else if (loadingTimeText.Trim().Equals("오후중"))
                     {
                         this.comboBoxOrderLoadingTimeType.Text = "오후중";
                         this.comboBoxOrderLoadingTime.Text = "";
                         this.checkBoxMin30.Checked = false;
                     }
-                    else if (!string.IsNullOrEmpty(source.Trim()))
+                    else if (!string.IsNullOrEmpty(loadingTimeText.Trim()))
                     {
                         // Empty pieces are dropped, so "14:" yields only ["14"]. The minute check
                         // below is then skipped and checkBoxMin30 keeps its earlier state.
-                        string[] strArray3 = source.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
-                        if (strArray3.Length != 0)
+                        string[] loadingTimeParts = loadingTimeText.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (loadingTimeParts.Length != 0)
                         {
                             // Hours are compared as text, not as numbers: "09" sorts before "12"
                             // and gives 오전중, while "12" and anything after it gives 오후중. This
                             // relies on the stored hour being two digits.
-                            if (string.Compare(strArray3[0], "12") <= -1)
+                            if (string.Compare(loadingTimeParts[0], "12") <= -1)
                             {
                                 this.comboBoxOrderLoadingTimeType.Text = "오전중";
                             }
@@ -511,12 +510,12 @@ namespace SyreVel.UserControls
                             {
                                 this.comboBoxOrderLoadingTimeType.Text = "오후중";
                             }
-                            this.comboBoxOrderLoadingTime.Text = strArray3[0];
+                            this.comboBoxOrderLoadingTime.Text = loadingTimeParts[0];
                             // Only a minute of exactly "30" ticks the half-hour box. Any other
                             // minute, such as "00" or "15", clears it.
-                            if (strArray3.Length > 1)
+                            if (loadingTimeParts.Length > 1)
                             {
-                                if (strArray3[1] == "30")
+                                if (loadingTimeParts[1] == "30")
                                 {
                                     this.checkBoxMin30.Checked = true;
                                 }
@@ -534,39 +533,39 @@ namespace SyreVel.UserControls
                         this.checkBoxMin30.Checked = false;
                     }
                     object unLoadingTime = order.UnLoadingTime;
-                    string text2 = "";
+                    string unloadingTimeText = "";
                     if (unLoadingTime != null)
                     {
-                        text2 = unLoadingTime.ToString();
+                        unloadingTimeText = unLoadingTime.ToString();
                     }
-                    if (text2.Contains(":"))
+                    if (unloadingTimeText.Contains(":"))
                     {
-                        this.comboBoxOrderUnLoadingTime.Text = text2.Split(new char[] { ':' })[0];
+                        this.comboBoxOrderUnLoadingTime.Text = unloadingTimeText.Split(new char[] { ':' })[0];
                     }
                     else
                     {
                         this.comboBoxOrderUnLoadingTime.Text = "시간";
                     }
-                    if (text2.Trim().Equals("오전중"))
+                    if (unloadingTimeText.Trim().Equals("오전중"))
                     {
                         this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
                         this.comboBoxOrderUnLoadingTime.Text = "";
                         this.checkBoxUnMin30.Checked = false;
                     }
-                    else if (text2.Trim().Equals("오후중"))
+                    else if (unloadingTimeText.Trim().Equals("오후중"))
                     {
                         this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
                         this.comboBoxOrderUnLoadingTime.Text = "";
                         this.checkBoxUnMin30.Checked = false;
                     }
-                    else if (!string.IsNullOrEmpty(text2.Trim()))
+                    else if (!string.IsNullOrEmpty(unloadingTimeText.Trim()))
                     {
-                        string[] strArray4 = text2.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
-                        if (strArray4.Length != 0)
+                        string[] unloadingTimeParts = unloadingTimeText.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (unloadingTimeParts.Length != 0)
                         {
                             // The same text comparison as for loading: an unloading hour of "08"
                             // gives 오전중, and "14" gives 오후중.
-                            if (string.Compare(strArray4[0], "12") <= -1)
+                            if (string.Compare(unloadingTimeParts[0], "12") <= -1)
                             {
                                 this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
                             }
@@ -574,10 +573,10 @@ namespace SyreVel.UserControls
                             {
                                 this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
                             }
-                            this.comboBoxOrderUnLoadingTime.Text = strArray4[0];
-                            if (strArray4.Length > 1)
+                            this.comboBoxOrderUnLoadingTime.Text = unloadingTimeParts[0];
+                            if (unloadingTimeParts.Length > 1)
                             {
-                                if (strArray4[1] == "30")
+                                if (unloadingTimeParts[1] == "30")
                                 {
                                     this.checkBoxUnMin30.Checked = true;
                                 }
@@ -676,58 +675,58 @@ namespace SyreVel.UserControls
                 }
                 else
                 {
-                    bool flag = false;
-                    bool flag2 = false;
-                    foreach (string str in this.SIDOS)
+                    bool loadingHasSido = false;
+                    bool unloadingHasSido = false;
+                    foreach (string sido in this.SIDOS)
                     {
                         // First the area text itself is checked for a region prefix. The region
                         // combo is consulted only when that check fails.
-                        if (this.textBoxLoadingArea.Text.Trim().Substring(0, 2).Contains(str))
+                        if (this.textBoxLoadingArea.Text.Trim().Substring(0, 2).Contains(sido))
                         {
-                            flag = true;
+                            loadingHasSido = true;
                             break;
                         }
                     }
-                    foreach (string str2 in this.SIDOS)
+                    foreach (string sido in this.SIDOS)
                     {
-                        if (this.textBoxUnloadingArea.Text.Trim().Substring(0, 2).Contains(str2))
+                        if (this.textBoxUnloadingArea.Text.Trim().Substring(0, 2).Contains(sido))
                         {
-                            flag2 = true;
+                            unloadingHasSido = true;
                             break;
                         }
                     }
-                    if (!flag)
+                    if (!loadingHasSido)
                     {
-                        foreach (string str3 in this.SIDOS)
+                        foreach (string sido in this.SIDOS)
                         {
                             // The combo must hold at least two characters before its prefix is
                             // tested.
-                            if ((this.comboBoxLSiDo.Text.Trim().Length >= 2) && this.comboBoxLSiDo.Text.Trim().Substring(0, 2).Contains(str3))
+                            if ((this.comboBoxLSiDo.Text.Trim().Length >= 2) && this.comboBoxLSiDo.Text.Trim().Substring(0, 2).Contains(sido))
                             {
-                                flag = true;
+                                loadingHasSido = true;
                                 break;
                             }
                         }
                     }
-                    if (!flag2)
+                    if (!unloadingHasSido)
                     {
-                        foreach (string str4 in this.SIDOS)
+                        foreach (string sido in this.SIDOS)
                         {
-                            if ((this.comboBoxUSiDo.Text.Trim().Length >= 2) && this.comboBoxUSiDo.Text.Trim().Substring(0, 2).Contains(str4))
+                            if ((this.comboBoxUSiDo.Text.Trim().Length >= 2) && this.comboBoxUSiDo.Text.Trim().Substring(0, 2).Contains(sido))
                             {
-                                flag2 = true;
+                                unloadingHasSido = true;
                                 break;
                             }
                         }
                     }
                     // A missing loading region is reported first. The unloading check happens only
                     // after the loading region passes.
-                    if (!flag)
+                    if (!loadingHasSido)
                     {
                         OKForm form4 = new OKForm("상차지 시/도는 필수입니다");
                         form4.ShowDialog();
                     }
-                    else if (flag2)
+                    else if (unloadingHasSido)
                     {
                         int centerNum = Convert.ToInt32(AccessUserDataClass.MemberProperty.CenterNum);
                         int memberNum = Convert.ToInt32(AccessUserDataClass.MemberProperty.MemberNum);
@@ -799,33 +798,33 @@ namespace SyreVel.UserControls
                         // The flags are reset and the region test is repeated on the area text
                         // alone. This decides whether the combo region must be put in front of the
                         // text.
-                        flag = false;
-                        flag2 = false;
-                        string str8 = this.textBoxLoadingArea.Text.Trim().Substring(0, 2);
-                        string source = this.textBoxUnloadingArea.Text.Trim().Substring(0, 2);
-                        foreach (string str9 in this.SIDOS)
+                        loadingHasSido = false;
+                        unloadingHasSido = false;
+                        string loadingPrefix = this.textBoxLoadingArea.Text.Trim().Substring(0, 2);
+                        string unloadingPrefix = this.textBoxUnloadingArea.Text.Trim().Substring(0, 2);
+                        foreach (string sido in this.SIDOS)
                         {
-                            if (str8.Contains(str9))
+                            if (loadingPrefix.Contains(sido))
                             {
-                                flag = true;
+                                loadingHasSido = true;
                                 break;
                             }
                         }
-                        foreach (string str10 in this.SIDOS)
+                        foreach (string sido in this.SIDOS)
                         {
-                            if (source.Contains(str10))
+                            if (unloadingPrefix.Contains(sido))
                             {
-                                flag2 = true;
+                                unloadingHasSido = true;
                                 break;
                             }
                         }
-                        if (!flag)
+                        if (!loadingHasSido)
                         {
                             // The region is written into the visible text box as well as into the
                             // saved value. The user sees "region area" after saving.
                             this.textBoxLoadingArea.Text = this.comboBoxLSiDo.Text + " " + this.textBoxLoadingArea.Text;
                         }
-                        if (!flag2)
+                        if (!unloadingHasSido)
                         {
                             this.textBoxUnloadingArea.Text = this.comboBoxUSiDo.Text + " " + this.textBoxUnloadingArea.Text;
                         }
@@ -855,17 +854,17 @@ namespace SyreVel.UserControls
                         string addMemo = "" + this.textBoxMemo.Text;
                         string pay2 = string.Empty;
                         string orderShowDivision = "";
-                        string relayNum = "0";
-                        string str26 = "0";
-                        string str27 = "0";
+                        string moneyText = "0";
+                        string payMoneyText = "0";
+                        string afterMoneyText = "0";
                         int outMoney = 0;
                         int outPayMoney = 0;
                         int outAfterMoney = 0;
                         // These parse the fixed "0" strings, so all three amounts are always saved
                         // as 0 for a favourite.
-                        int.TryParse(relayNum, out outMoney);
-                        int.TryParse(str26, out outPayMoney);
-                        int.TryParse(str27, out outAfterMoney);
+                        int.TryParse(moneyText, out outMoney);
+                        int.TryParse(payMoneyText, out outPayMoney);
+                        int.TryParse(afterMoneyText, out outAfterMoney);
                         object orderPaymentData = "인수증";
                         string detailAddMemo = string.Empty;
                         string recognitionMemo = string.Empty;
@@ -897,8 +896,8 @@ namespace SyreVel.UserControls
         {
             // The chart image is fetched from the centre storage address of the signed-in user. It
             // is shown in a modeless window.
-            string str = (AccessUserDataClass.CenterStorageURLProperty.CenterUrl) + "/PC/Shipper/적재함/Image/CargoLength.png";
-            new WebImageShowForm("화물차 적재함 참고표", str).Show();
+            string imageUrl = (AccessUserDataClass.CenterStorageURLProperty.CenterUrl) + "/PC/Shipper/적재함/Image/CargoLength.png";
+            new WebImageShowForm("화물차 적재함 참고표", imageUrl).Show();
         }
 
         private void buttonStateAll_Click(object sender, EventArgs e)
@@ -942,23 +941,23 @@ namespace SyreVel.UserControls
         {
             foreach (DataGridViewRow row in (IEnumerable)this.exDataGridViewList.Rows)
             {
-                object obj2 = row.Cells["Condition"].Value;
-                if (obj2 != null)
+                object condition = row.Cells["Condition"].Value;
+                if (condition != null)
                 {
                     // Condition values 1, 2 and 3 are compared as boxed ints. A Condition column
                     // of another numeric type, such as long, would match none of them.
-                    if (obj2.Equals(1))
+                    if (condition.Equals(1))
                     {
                         row.DefaultCellStyle.BackColor = Color.Yellow;
                     }
                     // This is a separate if rather than else-if. Row colours are set once per
                     // binding and are not reset, so a row keeps styles already set on it.
-                    if (obj2.Equals(2))
+                    if (condition.Equals(2))
                     {
                         row.DefaultCellStyle.ForeColor = Color.Black;
                         row.DefaultCellStyle.BackColor = Color.Gainsboro;
                     }
-                    else if (obj2.Equals(3))
+                    else if (condition.Equals(3))
                     {
                         row.DefaultCellStyle.ForeColor = Color.Red;
                         row.DefaultCellStyle.BackColor = Color.White;
@@ -1004,39 +1003,39 @@ namespace SyreVel.UserControls
                     this.textBoxMemo.Text = this.orderProperty.Memo.ToString();
                     this.textBoxWeight.Text = this.orderProperty.Weight.ToString();
                     object loadingTime = this.orderProperty.LoadingTime;
-                    string source = "";
+                    string loadingTimeText = "";
                     if (loadingTime != null)
                     {
-                        source = loadingTime.ToString();
+                        loadingTimeText = loadingTime.ToString();
                     }
-                    if (source.Contains(":"))
+                    if (loadingTimeText.Contains(":"))
                     {
-                        this.comboBoxOrderLoadingTime.Text = source.Split(new char[] { ':' })[0];
+                        this.comboBoxOrderLoadingTime.Text = loadingTimeText.Split(new char[] { ':' })[0];
                     }
                     else
                     {
                         this.comboBoxOrderLoadingTime.Text = "시간";
                     }
-                    if (source.Trim().Equals("오전중"))
+                    if (loadingTimeText.Trim().Equals("오전중"))
                     {
                         this.comboBoxOrderLoadingTimeType.Text = "오전중";
                         this.comboBoxOrderLoadingTime.Text = "";
                         this.checkBoxMin30.Checked = false;
                     }
-                    else if (source.Trim().Equals("오후중"))
+                    else if (loadingTimeText.Trim().Equals("오후중"))
                     {
                         this.comboBoxOrderLoadingTimeType.Text = "오후중";
                         this.comboBoxOrderLoadingTime.Text = "";
                         this.checkBoxMin30.Checked = false;
                     }
-                    else if (!string.IsNullOrEmpty(source.Trim()))
+                    else if (!string.IsNullOrEmpty(loadingTimeText.Trim()))
                     {
-                        string[] strArray2 = source.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
-                        if (strArray2.Length != 0)
+                        string[] loadingTimeParts = loadingTimeText.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (loadingTimeParts.Length != 0)
                         {
                             // The hour is compared as text, so a stored "11:30" gives "11" < "12"
                             // and selects 오전중, while "13:00" selects 오후중.
-                            if (string.Compare(strArray2[0], "12") <= -1)
+                            if (string.Compare(loadingTimeParts[0], "12") <= -1)
                             {
                                 this.comboBoxOrderLoadingTimeType.Text = "오전중";
                             }
@@ -1044,10 +1043,10 @@ namespace SyreVel.UserControls
                             {
                                 this.comboBoxOrderLoadingTimeType.Text = "오후중";
                             }
-                            this.comboBoxOrderLoadingTime.Text = strArray2[0];
-                            if (strArray2.Length > 1)
+                            this.comboBoxOrderLoadingTime.Text = loadingTimeParts[0];
+                            if (loadingTimeParts.Length > 1)
                             {
-                                if (strArray2[1] == "30")
+                                if (loadingTimeParts[1] == "30")
                                 {
                                     this.checkBoxMin30.Checked = true;
                                 }
@@ -1065,39 +1064,39 @@ namespace SyreVel.UserControls
                         this.checkBoxMin30.Checked = false;
                     }
                     object unLoadingTime = this.orderProperty.UnLoadingTime;
-                    string text2 = "";
+                    string unloadingTimeText = "";
                     if (unLoadingTime != null)
                     {
-                        text2 = unLoadingTime.ToString();
+                        unloadingTimeText = unLoadingTime.ToString();
                     }
-                    if (text2.Contains(":"))
+                    if (unloadingTimeText.Contains(":"))
                     {
-                        this.comboBoxOrderUnLoadingTime.Text = text2.Split(new char[] { ':' })[0];
+                        this.comboBoxOrderUnLoadingTime.Text = unloadingTimeText.Split(new char[] { ':' })[0];
                     }
                     else
                     {
                         this.comboBoxOrderUnLoadingTime.Text = "시간";
                     }
-                    if (text2.Trim().Equals("오전중"))
+                    if (unloadingTimeText.Trim().Equals("오전중"))
                     {
                         this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
                         this.comboBoxOrderUnLoadingTime.Text = "";
                         this.checkBoxUnMin30.Checked = false;
                     }
-                    else if (text2.Trim().Equals("오후중"))
+                    else if (unloadingTimeText.Trim().Equals("오후중"))
                     {
                         this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
                         this.comboBoxOrderUnLoadingTime.Text = "";
                         this.checkBoxUnMin30.Checked = false;
                     }
-                    else if (!string.IsNullOrEmpty(text2.Trim()))
+                    else if (!string.IsNullOrEmpty(unloadingTimeText.Trim()))
                     {
-                        string[] strArray3 = text2.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
-                        if (strArray3.Length != 0)
+                        string[] unloadingTimeParts = unloadingTimeText.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+                        if (unloadingTimeParts.Length != 0)
                         {
                             // The same text comparison for the unloading hour: "10" gives 오전중, and
                             // "12" or later gives 오후중.
-                            if (string.Compare(strArray3[0], "12") <= -1)
+                            if (string.Compare(unloadingTimeParts[0], "12") <= -1)
                             {
                                 this.comboBoxOrderUnLoadingTimeType.Text = "오전중";
                             }
@@ -1105,10 +1104,10 @@ namespace SyreVel.UserControls
                             {
                                 this.comboBoxOrderUnLoadingTimeType.Text = "오후중";
                             }
-                            this.comboBoxOrderUnLoadingTime.Text = strArray3[0];
-                            if (strArray3.Length > 1)
+                            this.comboBoxOrderUnLoadingTime.Text = unloadingTimeParts[0];
+                            if (unloadingTimeParts.Length > 1)
                             {
-                                if (strArray3[1] == "30")
+                                if (unloadingTimeParts[1] == "30")
                                 {
                                     this.checkBoxUnMin30.Checked = true;
                                 }
@@ -1207,14 +1206,12 @@ namespace SyreVel.UserControls
         {
             object[] argument = e.Argument as object[];
             DataGridView dataGridView = argument[0] as DataGridView;
-            object obj2 = argument[1];
-            object obj3 = argument[2];
-            DataTable table = null;
+            object searchDate = argument[1];
+            object searchDateTo = argument[2];
             // This runs off the UI thread. The grid is only passed through in the result and is
             // never touched here. MemberProperty must be set before a search starts.
-            table = OrderAction.P_Select_Order_Shipper_Mini_All(AccessUserDataClass.MemberProperty.MemberNum, obj2, obj3);
-            object[] objArray2 = new object[] { dataGridView, table, null };
-            e.Result = objArray2;
+            DataTable table = OrderAction.P_Select_Order_Shipper_Mini_All(AccessUserDataClass.MemberProperty.MemberNum, searchDate, searchDateTo);
+            e.Result = new object[] { dataGridView, table, null };
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1243,25 +1240,25 @@ namespace SyreVel.UserControls
 
         private void buttonDriverSearch_Click(object sender, EventArgs e)
         {
-            string str = this.textBoxDriverSearchValue.Text;
-            string str2 = "";
+            string searchText = this.textBoxDriverSearchValue.Text;
+            string filter = "";
             // Characters that are special in DataView LIKE patterns, and quote characters, are
             // removed before the text is placed inside the filter string.
-            str = str.Replace("%", "").Replace("*", "").Replace("[", "").Replace("]", "").Replace("^", "").Replace("\"", "").Replace("'", "");
-            str2 = "( LoadingArea LIKE '%" + str + "%' )";
-            str2 = str2 + "OR ( UnloadingArea LIKE '%" + str + "%' )";
-            str2 = str2 + "OR ( DriverPhone LIKE '%" + str + "%' )";
-            str2 = str2 + "OR ( CarNumber LIKE '%" + str + "%' )";
+            searchText = searchText.Replace("%", "").Replace("*", "").Replace("[", "").Replace("]", "").Replace("^", "").Replace("\"", "").Replace("'", "");
+            filter = "( LoadingArea LIKE '%" + searchText + "%' )";
+            filter = filter + "OR ( UnloadingArea LIKE '%" + searchText + "%' )";
+            filter = filter + "OR ( DriverPhone LIKE '%" + searchText + "%' )";
+            filter = filter + "OR ( CarNumber LIKE '%" + searchText + "%' )";
             // Ton is matched with LIKE. The filter applies to the column as the DataTable holds
             // it.
-            str2 = str2 + "OR ( Ton LIKE '%" + str + "%' )";
-            str2 = str2 + "OR ( Car LIKE '%" + str + "%' )";
-            str2 = str2 + "OR ( Memo LIKE '%" + str + "%' )";
+            filter = filter + "OR ( Ton LIKE '%" + searchText + "%' )";
+            filter = filter + "OR ( Car LIKE '%" + searchText + "%' )";
+            filter = filter + "OR ( Memo LIKE '%" + searchText + "%' )";
             // An empty search text, or one that is empty after stripping, removes the filter and
             // shows every row.
-            if ((this.exDataGridViewList.DataSource != null) && !string.IsNullOrEmpty(str))
+            if ((this.exDataGridViewList.DataSource != null) && !string.IsNullOrEmpty(searchText))
             {
-                ((DataTable)this.exDataGridViewList.DataSource).DefaultView.RowFilter = str2;
+                ((DataTable)this.exDataGridViewList.DataSource).DefaultView.RowFilter = filter;
             }
             else if (this.exDataGridViewList.DataSource != null)
             {
