@@ -68,15 +68,15 @@ namespace SyreVel.UserControls
                     query.Sort((a, b) => a.Used.CompareTo(b.Used));
                     foreach (SidoAreaType item in query)
                     {
-                        string str = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
-                        str += item.Gugun.Trim();
-                        str = str.Trim();
+                        string suggestion = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
+                        suggestion += item.Gugun.Trim();
+                        suggestion = suggestion.Trim();
                         // The same joined string can come from several rows or several levels. The
                         // Contains check keeps only its first occurrence, which preserves the
                         // level order.
-                        if (!sidoList.Contains(str))
+                        if (!sidoList.Contains(suggestion))
                         {
-                            sidoList.Add(str);
+                            sidoList.Add(suggestion);
                         }
                     }
 
@@ -84,13 +84,13 @@ namespace SyreVel.UserControls
                     query.Sort((a, b) => a.Used.CompareTo(b.Used));
                     foreach (SidoAreaType item in query)
                     {
-                        string str = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
-                        str += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
-                        str += item.Dong.Trim();
-                        str = str.Trim();
-                        if (!sidoList.Contains(str))
+                        string suggestion = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
+                        suggestion += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
+                        suggestion += item.Dong.Trim();
+                        suggestion = suggestion.Trim();
+                        if (!sidoList.Contains(suggestion))
                         {
-                            sidoList.Add(str);
+                            sidoList.Add(suggestion);
                         }
                     }
 
@@ -98,14 +98,14 @@ namespace SyreVel.UserControls
                     query.Sort((a, b) => a.Used.CompareTo(b.Used));
                     foreach (SidoAreaType item in query)
                     {
-                        string str = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
-                        str += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
-                        str += (string.IsNullOrEmpty(item.Dong.Trim()) ? "" : (item.Dong.Trim() + " "));
-                        str += item.Bunji.Trim();
-                        str = str.Trim();
-                        if (!sidoList.Contains(str))
+                        string suggestion = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
+                        suggestion += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
+                        suggestion += (string.IsNullOrEmpty(item.Dong.Trim()) ? "" : (item.Dong.Trim() + " "));
+                        suggestion += item.Bunji.Trim();
+                        suggestion = suggestion.Trim();
+                        if (!sidoList.Contains(suggestion))
                         {
-                            sidoList.Add(str);
+                            sidoList.Add(suggestion);
                         }
                     }
                 }
@@ -246,7 +246,7 @@ namespace SyreVel.UserControls
             {
                 if (listViewLoadingAreas != null && listViewLoadingAreas.Items.Count >= 1 && "1".Equals(listViewLoadingAreas.Tag))
                 {
-                    string add1 = listViewLoadingAreas.Items[0].Text;
+                    string suggestion = listViewLoadingAreas.Items[0].Text;
 
                     string area = this.textBoxLoadingArea.Text;
                     string[] areaArr = area.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
@@ -259,7 +259,7 @@ namespace SyreVel.UserControls
                         // Typed words already contained in the chosen suggestion are dropped, and
                         // the rest are appended after it. Example: typing "A B X" and picking "A B
                         // C" gives "A B C X".
-                        if (!string.IsNullOrEmpty(ss) && !add1.Contains(ss))
+                        if (!string.IsNullOrEmpty(ss) && !suggestion.Contains(ss))
                         {
                             area += ss + " ";
                         }
@@ -269,11 +269,11 @@ namespace SyreVel.UserControls
 
                     if (string.IsNullOrEmpty(area))
                     {
-                        this.textBoxLoadingArea.Text = add1;
+                        this.textBoxLoadingArea.Text = suggestion;
                     }
                     else
                     {
-                        this.textBoxLoadingArea.Text = add1 + " " + area;
+                        this.textBoxLoadingArea.Text = suggestion + " " + area;
                     }
 
                     //주소 빈칸을 기준으로 나누기
@@ -330,7 +330,7 @@ namespace SyreVel.UserControls
         {
             // FocusedItem is the clicked entry here. The Tag check assumes a fill method has
             // already set Tag, which happens whenever the list has items.
-            string add1 = this.listViewLoadingAreas.FocusedItem.Text;
+            string suggestion = this.listViewLoadingAreas.FocusedItem.Text;
             string area = string.Empty;
             if (this.listViewLoadingAreas.Tag.Equals("1"))
             {
@@ -345,7 +345,7 @@ namespace SyreVel.UserControls
             area = "";
             foreach (string ss in areaArr)
             {
-                if (!string.IsNullOrEmpty(ss) && !add1.Contains(ss))
+                if (!string.IsNullOrEmpty(ss) && !suggestion.Contains(ss))
                 {
                     area += ss + " ";
                 }
@@ -358,22 +358,22 @@ namespace SyreVel.UserControls
             {
                 if (this.listViewLoadingAreas.Tag.Equals("1"))
                 {
-                    this.textBoxLoadingArea.Text = add1;
+                    this.textBoxLoadingArea.Text = suggestion;
                 }
                 else
                 {
-                    this.textBoxUnloadingArea.Text = add1;
+                    this.textBoxUnloadingArea.Text = suggestion;
                 }
             }
             else
             {
                 if (this.listViewLoadingAreas.Tag.Equals("1"))
                 {
-                    this.textBoxLoadingArea.Text = add1 + " " + area;
+                    this.textBoxLoadingArea.Text = suggestion + " " + area;
                 }
                 else
                 {
-                    this.textBoxUnloadingArea.Text = add1 + " " + area;
+                    this.textBoxUnloadingArea.Text = suggestion + " " + area;
                 }
             }
 
@@ -681,7 +681,7 @@ namespace SyreVel.UserControls
                     return;
                 }
 
-                string add1 = this.listViewLoadingAreas.FocusedItem.Text;
+                string suggestion = this.listViewLoadingAreas.FocusedItem.Text;
                 string area = string.Empty;
                 if (this.listViewLoadingAreas.Tag.Equals("1"))
                 {
@@ -696,7 +696,7 @@ namespace SyreVel.UserControls
                 area = "";
                 foreach (string ss in areaArr)
                 {
-                    if (!string.IsNullOrEmpty(ss) && !add1.Contains(ss))
+                    if (!string.IsNullOrEmpty(ss) && !suggestion.Contains(ss))
                     {
                         area += ss + " ";
                     }
@@ -709,22 +709,22 @@ namespace SyreVel.UserControls
                 {
                     if (this.listViewLoadingAreas.Tag.Equals("1"))
                     {
-                        this.textBoxLoadingArea.Text = add1;
+                        this.textBoxLoadingArea.Text = suggestion;
                     }
                     else
                     {
-                        this.textBoxUnloadingArea.Text = add1;
+                        this.textBoxUnloadingArea.Text = suggestion;
                     }
                 }
                 else
                 {
                     if (this.listViewLoadingAreas.Tag.Equals("1"))
                     {
-                        this.textBoxLoadingArea.Text = add1 + " " + area;
+                        this.textBoxLoadingArea.Text = suggestion + " " + area;
                     }
                     else
                     {
-                        this.textBoxUnloadingArea.Text = add1 + " " + area;
+                        this.textBoxUnloadingArea.Text = suggestion + " " + area;
                     }
                 }
 
@@ -882,12 +882,12 @@ namespace SyreVel.UserControls
                     query.Sort((a, b) => a.Used.CompareTo(b.Used));
                     foreach (SidoAreaType item in query)
                     {
-                        string str = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
-                        str += item.Gugun.Trim();
-                        str = str.Trim();
-                        if (!sidoList.Contains(str))
+                        string suggestion = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
+                        suggestion += item.Gugun.Trim();
+                        suggestion = suggestion.Trim();
+                        if (!sidoList.Contains(suggestion))
                         {
-                            sidoList.Add(str);
+                            sidoList.Add(suggestion);
                         }
                     }
 
@@ -895,13 +895,13 @@ namespace SyreVel.UserControls
                     query.Sort((a, b) => a.Used.CompareTo(b.Used));
                     foreach (SidoAreaType item in query)
                     {
-                        string str = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
-                        str += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
-                        str += item.Dong.Trim();
-                        str = str.Trim();
-                        if (!sidoList.Contains(str))
+                        string suggestion = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
+                        suggestion += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
+                        suggestion += item.Dong.Trim();
+                        suggestion = suggestion.Trim();
+                        if (!sidoList.Contains(suggestion))
                         {
-                            sidoList.Add(str);
+                            sidoList.Add(suggestion);
                         }
                     }
 
@@ -909,14 +909,14 @@ namespace SyreVel.UserControls
                     query.Sort((a, b) => a.Used.CompareTo(b.Used));
                     foreach (SidoAreaType item in query)
                     {
-                        string str = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
-                        str += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
-                        str += (string.IsNullOrEmpty(item.Dong.Trim()) ? "" : (item.Dong.Trim() + " "));
-                        str += item.Bunji.Trim();
-                        str = str.Trim();
-                        if (!sidoList.Contains(str))
+                        string suggestion = (string.IsNullOrEmpty(item.Sido.Trim()) ? "" : (item.Sido.Trim() + " "));
+                        suggestion += (string.IsNullOrEmpty(item.Gugun.Trim()) ? "" : (item.Gugun.Trim() + " "));
+                        suggestion += (string.IsNullOrEmpty(item.Dong.Trim()) ? "" : (item.Dong.Trim() + " "));
+                        suggestion += item.Bunji.Trim();
+                        suggestion = suggestion.Trim();
+                        if (!sidoList.Contains(suggestion))
                         {
-                            sidoList.Add(str);
+                            sidoList.Add(suggestion);
                         }
                     }
                 }

@@ -23,70 +23,69 @@ namespace SyreVel.UserControls
                 // and address prefix, when the list holds this box's suggestions.
                 if(listViewLoadingAreas != null && listViewLoadingAreas.Items.Count >= 1 && "2".Equals(listViewLoadingAreas.Tag))
                 {
-                    string strUnData = this.listViewLoadingAreas.Items[0].Text;
-                    string strUnMemo = this.textBoxUnloadingArea.Text;
-                    string[] strData;
-                    strData = strUnMemo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                    strUnMemo = "";
-                    foreach (string str in strData)
+                    string suggestion = this.listViewLoadingAreas.Items[0].Text;
+                    string area = this.textBoxUnloadingArea.Text;
+                    string[] areaArr = area.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    area = "";
+                    foreach (string word in areaArr)
                     {
-                        if (!string.IsNullOrEmpty(str))
+                        if (!string.IsNullOrEmpty(word))
                         {
                             // Words the user typed that already appear in the suggestion are
                             // dropped, so accepting a suggestion does not repeat them. The check
                             // is a substring match, so a short word such as "1" is also dropped
                             // when it occurs anywhere inside the suggestion.
-                            if (strUnData.Contains(str))
+                            if (suggestion.Contains(word))
                             {//이미 포함(추가안함)
                             }
                             else
                             {
-                                strUnMemo = strUnMemo + str + " ";
+                                area = area + word + " ";
                             }
                         }
                     }
-                    strUnMemo = strUnMemo.Trim();
-                    if (string.IsNullOrEmpty(strUnMemo))
+                    area = area.Trim();
+                    if (string.IsNullOrEmpty(area))
                     {
-                        this.textBoxUnloadingArea.Text = strUnData;
+                        this.textBoxUnloadingArea.Text = suggestion;
                     }
                     else
                     {
-                        this.textBoxUnloadingArea.Text = strUnData + " " + strUnMemo;
+                        this.textBoxUnloadingArea.Text = suggestion + " " + area;
                     }
 
-                    // After this point strData holds the merged words, so strData[0] below is the
+                    // After this point areaArr holds the merged words, so areaArr[0] below is the
                     // first word of the suggestion. That word becomes the unloading region combo
                     // text.
-                    strData = this.textBoxUnloadingArea.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    areaArr = this.textBoxUnloadingArea.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     // Both branches of the loop append the word with a single space, so for three
                     // or more words this only rebuilds the text with single spaces between words.
-                    if (strData.Length >= 3)
+                    if (areaArr.Length >= 3)
                     {
                         int index = 1;
                         this.textBoxUnloadingArea.Text = "";
-                        foreach (string str in strData)
+                        foreach (string word in areaArr)
                         {
                             if (index < 3)
                             {
-                                this.textBoxUnloadingArea.Text = this.textBoxUnloadingArea.Text + " " + str;
+                                this.textBoxUnloadingArea.Text = this.textBoxUnloadingArea.Text + " " + word;
                                 index++;
                                 continue;
                             }
-                            this.textBoxUnloadingArea.Text = this.textBoxUnloadingArea.Text + " " + str;
+                            this.textBoxUnloadingArea.Text = this.textBoxUnloadingArea.Text + " " + word;
                         }
 
                         this.textBoxUnloadingArea.Text = this.textBoxUnloadingArea.Text.Trim();
                     }
                     this.listViewLoadingAreas.Items.Clear();
-                    // When the box is empty and the suggestion is blank, strData would be empty
+                    // When the box is empty and the suggestion is blank, areaArr would be empty
                     // and this index would throw. A suggestion always gives at least one word.
-                    this.comboBoxUSiDo.Text = strData[0];
+                    this.comboBoxUSiDo.Text = areaArr[0];
                 }
                 else
                 {
-                    TextBox tobj = sender as TextBox;
-                    if (e.KeyCode == Keys.Return && tobj != null)
+                    TextBox senderText = sender as TextBox;
+                    if (e.KeyCode == Keys.Return && senderText != null)
                     {
                         SendKeys.Send("{TAB}");
                     }
@@ -146,24 +145,24 @@ namespace SyreVel.UserControls
                 return;
             }
 
-                // Indentation aside, this runs unconditionally. When BlUS is true, every Weight
+                // Indentation aside, this runs unconditionally. When weightAccepted is true, every
                 // result is accepted.
-                bool BlUS = false;
-                double TempWeight = 0;
-                int Weight = WeightCheck.Check(this.comboBoxTon.Text, this.textBoxMemo.Text, this.textBoxWeight.Text, ref BlUS, ref TempWeight);
+                bool weightAccepted = false;
+                double maxWeight = 0;
+                int weightResult = WeightCheck.Check(this.comboBoxTon.Text, this.textBoxMemo.Text, this.textBoxWeight.Text, ref weightAccepted, ref maxWeight);
                 
-                if (!BlUS)
+                if (!weightAccepted)
                 {
-                    // Weight 0 means the weight is missing. The user may accept TempWeight, the
+                    // weightResult 0 means the weight is missing. The user may accept maxWeight, the
                     // maximum for the selected tonnage, which is then written into the box and
                     // sent.
-                    if (Weight == 0)
+                    if (weightResult == 0)
                     {
                         OKNOForm form = new OKNOForm("중량은 필수 입력항목입니다" +Environment.NewLine + "선택한 톤수의 최대값(110%)로 자동 등록하시겠습니까?");
                         form.ShowDialog();
                         if (form.IS_OK)
                         {
-                            this.textBoxWeight.Text = TempWeight.ToString();
+                            this.textBoxWeight.Text = maxWeight.ToString();
                         }
                         else
                         {
@@ -172,17 +171,17 @@ namespace SyreVel.UserControls
                             return;
                         }
                     }    
-                    else if(Weight == 1)
+                    else if(weightResult == 1)
                     {
-                        OKForm form = new OKForm("입력한 중량은 과적 대상 입니다" + Environment.NewLine + "숫자 및 소수점으로만 입력해주세요" + Environment.NewLine +  "선택한 톤수 " + this.comboBoxTon.Text + Environment.NewLine + "최대 중량 " + TempWeight.ToString() + " 톤");                        
+                        OKForm form = new OKForm("입력한 중량은 과적 대상 입니다" + Environment.NewLine + "숫자 및 소수점으로만 입력해주세요" + Environment.NewLine +  "선택한 톤수 " + this.comboBoxTon.Text + Environment.NewLine + "최대 중량 " + maxWeight.ToString() + " 톤");                        
                         form.ShowDialog();
                         this.textBoxWeight.Focus();
                         this.textBoxWeight.SelectAll();
                         return;
                     }
-                    else if (Weight == 2)
+                    else if (weightResult == 2)
                     {
-                        // Weight 2 means the memo contains a unit word from the list shown.
+                        // weightResult 2 means the memo contains a unit word from the list shown.
                         OKForm form = new OKForm("금칙어는 메모에 입력할 수 없습니다" + Environment.NewLine + Environment.NewLine + "T, t , Ton , ton , 톤 , 돈" + Environment.NewLine + "던 , 튼 , 텅 , 튠 , 툔 , KG , kg");
                         form.ShowDialog();
                         this.textBoxMemo.Focus();
@@ -453,12 +452,12 @@ namespace SyreVel.UserControls
 
             // This repeats the region check from buttonInsert_Click. The area texts are then
             // changed before sending.
-            String Lsido = this.textBoxLoadingArea.Text.Trim().Substring(0,2);
-            String Usido = this.textBoxUnloadingArea.Text.Trim().Substring(0,2);
+            String loadingPrefix = this.textBoxLoadingArea.Text.Trim().Substring(0,2);
+            String unloadingPrefix = this.textBoxUnloadingArea.Text.Trim().Substring(0,2);
 
             foreach (string s in this.SIDOS)
             {
-                if (Lsido.Contains(s))
+                if (loadingPrefix.Contains(s))
                 {
                     LChangeState = true;
                     break;
@@ -468,7 +467,7 @@ namespace SyreVel.UserControls
 
             foreach (string s in this.SIDOS)
             {
-                if (Usido.Contains(s))
+                if (unloadingPrefix.Contains(s))
                 {
                     UChangeState = true;
                     break;
@@ -669,19 +668,19 @@ namespace SyreVel.UserControls
                 return;
             }
 
-                bool BlUS = false;
-                double TempWeight = 0;
-                int Weight = WeightCheck.Check(this.comboBoxTon.Text, this.textBoxMemo.Text, this.textBoxWeight.Text, ref BlUS, ref TempWeight);
+                bool weightAccepted = false;
+                double maxWeight = 0;
+                int weightResult = WeightCheck.Check(this.comboBoxTon.Text, this.textBoxMemo.Text, this.textBoxWeight.Text, ref weightAccepted, ref maxWeight);
 
-                if (!BlUS)
+                if (!weightAccepted)
                 {
-                    if (Weight == 0)
+                    if (weightResult == 0)
                     {
                         OKNOForm form = new OKNOForm("중량은 필수 입력항목입니다" + Environment.NewLine + "선택한 톤수의 최대값(110%)로 자동 등록하시겠습니까?");
                         form.ShowDialog();
                         if (form.IS_OK)
                         {
-                            this.textBoxWeight.Text = TempWeight.ToString();
+                            this.textBoxWeight.Text = maxWeight.ToString();
                         }
                         else
                         {
@@ -690,17 +689,17 @@ namespace SyreVel.UserControls
                             return;
                         }
                     }
-                    else if (Weight == 1)
+                    else if (weightResult == 1)
                     {
                         // Unlike the insert path, this message leaves out the digits-only hint
                         // line.
-                        OKForm form = new OKForm("입력한 중량은 과적 대상 입니다" + Environment.NewLine + "선택한 톤수 " + this.comboBoxTon.Text + Environment.NewLine + "최대 중량 " + TempWeight.ToString() + " 톤");
+                        OKForm form = new OKForm("입력한 중량은 과적 대상 입니다" + Environment.NewLine + "선택한 톤수 " + this.comboBoxTon.Text + Environment.NewLine + "최대 중량 " + maxWeight.ToString() + " 톤");
                         form.ShowDialog();
                         this.textBoxWeight.Focus();
                         this.textBoxWeight.SelectAll();
                         return;
                     }
-                    else  if (Weight == 2)
+                    else  if (weightResult == 2)
                     {
                         OKForm form = new OKForm("금칙어는 메모에 입력할 수 없습니다" + Environment.NewLine + Environment.NewLine + "T, t , Ton , ton , 톤 , 돈" + Environment.NewLine + "던 , 튼 , 텅 , 튠 , 툔 , KG , kg");
                         form.ShowDialog();
@@ -807,9 +806,9 @@ namespace SyreVel.UserControls
 
 
             // Confirmation comes last, after every check, so a rejected edit never asks first.
-            OKNOForm form2 = new OKNOForm("선택한 화물을 수정 하시겠습니까?");
-            form2.ShowDialog();
-            if (!form2.IS_OK)
+            OKNOForm confirmForm = new OKNOForm("선택한 화물을 수정 하시겠습니까?");
+            confirmForm.ShowDialog();
+            if (!confirmForm.IS_OK)
             {
                 return;
             }
@@ -866,9 +865,9 @@ namespace SyreVel.UserControls
                 return;
             }
 
-            OKNOForm form2 = new OKNOForm("선택한 화물을 취소 하시겠습니까?");
-            form2.ShowDialog();
-            if (!form2.IS_OK)
+            OKNOForm confirmForm = new OKNOForm("선택한 화물을 취소 하시겠습니까?");
+            confirmForm.ShowDialog();
+            if (!confirmForm.IS_OK)
             {
                 return;
             }
@@ -894,12 +893,12 @@ namespace SyreVel.UserControls
             DataGridViewRow row = null;
             foreach(DataGridViewRow r in this.exDataGridViewList.Rows)
             {
-                object orderIndex = r.Cells["OrderIndex"].Value;
-                if (this.orderIndex != null && !string.IsNullOrEmpty(this.orderIndex.ToString()) && orderIndex != null)
+                object cellOrderIndex = r.Cells["OrderIndex"].Value;
+                if (this.orderIndex != null && !string.IsNullOrEmpty(this.orderIndex.ToString()) && cellOrderIndex != null)
                 {
                     // Equals on boxed values needs the same runtime type, so an int key never
                     // matches a long or string cell value.
-                    if (this.orderIndex.Equals(orderIndex))
+                    if (this.orderIndex.Equals(cellOrderIndex))
                     {
                         row = r;
                         break;

@@ -299,19 +299,19 @@ namespace SyreVel.UserControls
             // the combo is prepended with a space.
             bool bLSido = false;
             bool bUSido = false;
-            string LSiDo = textBoxLoadingArea.Text.Trim().Substring(0, 2);
-            string USiDo = textBoxUnloadingArea.Text.Trim().Substring(0, 2);
-            foreach (var st in SIDOS)
+            string loadingPrefix = textBoxLoadingArea.Text.Trim().Substring(0, 2);
+            string unloadingPrefix = textBoxUnloadingArea.Text.Trim().Substring(0, 2);
+            foreach (var sido in SIDOS)
             {
-                if (LSiDo.Contains(st))
+                if (loadingPrefix.Contains(sido))
                 {
                     bLSido = true;
                     break;
                 }
             }
-            foreach (var eD in SIDOS)
+            foreach (var sido in SIDOS)
             {
-                if (USiDo.Contains(eD))
+                if (unloadingPrefix.Contains(sido))
                 {
                     bUSido = true;
                     break;
@@ -345,7 +345,6 @@ namespace SyreVel.UserControls
                 }
             }
             int OrderDistance = 0;
-            OrderDistance = 0;
             string OrderMemo = "" + textBoxMemo.Text;
             // OrderWeight takes the argument position where OrderCancel passes OrderEndMemo.
             string OrderWeight = textBoxWeight.Text;
@@ -500,9 +499,9 @@ namespace SyreVel.UserControls
             // Returns false when the To date minus the From date exceeds 60 whole days.
             // TimeSpan.Days truncates, so 60 days 23 hours passes. A To date before the From date
             // gives negative days and also passes.
-            DateTime nowTime = dateTimePickerSearchDate.Value;
-            TimeSpan tMITimeSpan = dateTimePickerToSearchDate.Value - nowTime;
-            if (tMITimeSpan.Days > 60)
+            DateTime fromDate = dateTimePickerSearchDate.Value;
+            TimeSpan span = dateTimePickerToSearchDate.Value - fromDate;
+            if (span.Days > 60)
             {
                 return false;
             }
