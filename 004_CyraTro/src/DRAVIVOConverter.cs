@@ -93,7 +93,7 @@ namespace CyraTro
         /// <summary>
         /// 전화번호에 하이픈 (010-1234-5678, 02-123-4567, 031-123-4567, 1588-1234)
         /// </summary>
-        public static string GHP(object phone)
+        public static string FormatPhone(object phone)
         {
             if (phone == null || phone is DBNull)
             {
@@ -118,7 +118,7 @@ namespace CyraTro
         /// <summary>
         /// 사업자번호 123-45-67890
         /// </summary>
-        public static string GHC(string number)
+        public static string FormatCompanyNumber(string number)
         {
             string n = ToPhoneOnlyNumber(number);
             if (n.Length != 10)

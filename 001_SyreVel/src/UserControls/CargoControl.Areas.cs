@@ -451,7 +451,7 @@ namespace SyreVel.UserControls
             }
             else
             {
-                textBoxUnLoadingArea_AutoSido();
+                textBoxUnloadingArea_AutoSido();
 
                 this.textBoxUnloadingArea.Focus();
                 this.textBoxUnloadingArea.Select(textBoxUnloadingArea.Text.Length, 0);
@@ -573,7 +573,7 @@ namespace SyreVel.UserControls
         /// This mirrors textBoxLoadingArea_AutoSido for the unloading box and its region selector.
         /// It also clears the shared list.
         /// </summary>
-        private void textBoxUnLoadingArea_AutoSido()
+        private void textBoxUnloadingArea_AutoSido()
         {
             string area = textBoxUnloadingArea.Text;
 
@@ -801,7 +801,7 @@ namespace SyreVel.UserControls
 
                 else
                 {
-                    textBoxUnLoadingArea_AutoSido();
+                    textBoxUnloadingArea_AutoSido();
 
                     this.textBoxUnloadingArea.Focus();
                     this.textBoxUnloadingArea.Select(textBoxUnloadingArea.Text.Length, 0);
@@ -826,14 +826,14 @@ namespace SyreVel.UserControls
         /// </summary>
         private void textBoxUnloadingArea_TextChanged(object sender, EventArgs e)
         {
-            ULoadingAreaLoadList();
+            UnloadingAreaLoadList();
         }
 
         /// <summary>
         /// This mirrors LoadingAreaLoadList for the unloading box. It tags the shared list with "2"
         /// so a pick is written back here.
         /// </summary>
-        private void ULoadingAreaLoadList()
+        private void UnloadingAreaLoadList()
         {
             if (string.IsNullOrEmpty(textBoxUnloadingArea.Text.Trim()))
             {

@@ -493,7 +493,7 @@ namespace SyreVel.UserControls
             this.textBoxMemo.Name = "textBoxMemo";
             this.textBoxMemo.Size = new System.Drawing.Size(523, 30);
             this.textBoxMemo.TabIndex = 13;
-            this.textBoxMemo.KeyUp += new KeyEventHandler(this.Tobj_KeyUp);
+            this.textBoxMemo.KeyUp += new KeyEventHandler(this.textBox_KeyUp);
             // 
             // checkBoxUnMin30
             // 

@@ -98,7 +98,7 @@ namespace SyreVel.UserControls
             }
         }
 
-        private void Tobj_KeyUp(object sender, KeyEventArgs e)
+        private void textBox_KeyUp(object sender, KeyEventArgs e)
         {
             if (sender is TextBox && e.KeyCode == Keys.Return)
             {

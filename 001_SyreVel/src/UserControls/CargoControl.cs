@@ -932,7 +932,7 @@ namespace SyreVel.UserControls
             // from applying its own formatting afterwards.
             if (((this.exDataGridViewList.Columns[e.ColumnIndex].Name == "DriverPhone") && (e.Value != null)) && (e.Value.ToString() != ""))
             {
-                e.Value = DRAVIVOConverter.GHP(e.Value);
+                e.Value = DRAVIVOConverter.FormatPhone(e.Value);
                 e.FormattingApplied = true;
             }
         }
@@ -1189,9 +1189,9 @@ namespace SyreVel.UserControls
                         table = OrderAction.P_Select_OrderSubMemberOrderExtends(this.orderIndex);
                         if ((table != null) && (table.Rows.Count > 0))
                         {
-                            this.comboBoxConnectPhone.Text = DRAVIVOConverter.GHP(table.Rows[0]["InsertMemberConnectPhone"]);
-                            this.textBoxLoadingAreaConnectPhone.Text = DRAVIVOConverter.GHP(table.Rows[0]["LoadingAreaConnectPhone"]);
-                            this.textBoxUnLoadingAreaConnectPhone.Text = DRAVIVOConverter.GHP(table.Rows[0]["UnLoadingAreaConnectPhone"]);
+                            this.comboBoxConnectPhone.Text = DRAVIVOConverter.FormatPhone(table.Rows[0]["InsertMemberConnectPhone"]);
+                            this.textBoxLoadingAreaConnectPhone.Text = DRAVIVOConverter.FormatPhone(table.Rows[0]["LoadingAreaConnectPhone"]);
+                            this.textBoxUnLoadingAreaConnectPhone.Text = DRAVIVOConverter.FormatPhone(table.Rows[0]["UnLoadingAreaConnectPhone"]);
                             // When the extended record exists, its areas replace the ones set
                             // above from the order row.
                             this.textBoxLoadingArea.Text = table.Rows[0]["LoadingArea"].ToString();

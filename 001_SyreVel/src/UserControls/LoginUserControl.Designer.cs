@@ -54,7 +54,7 @@ namespace SyreVel.UserControls
             this.textBoxID.Name = "textBoxID";
             this.textBoxID.Size = new System.Drawing.Size(306, 52);
             this.textBoxID.TabIndex = 10;
-            this.textBoxID.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Tobj_KeyUp);
+            this.textBoxID.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyUp);
             // 
             // labelPassword
             // 
@@ -76,7 +76,7 @@ namespace SyreVel.UserControls
             this.textBoxPassword.PasswordChar = '*';
             this.textBoxPassword.Size = new System.Drawing.Size(306, 52);
             this.textBoxPassword.TabIndex = 11;
-            this.textBoxPassword.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Tobj_KeyUp);
+            this.textBoxPassword.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyUp);
             // 
             // buttonLogin
             // 

@@ -369,8 +369,8 @@ namespace SyreVel.UserControls
         }
         #endregion
 
-        #region Tobj_KeyUp
-        private void Tobj_KeyUp(object sender, KeyEventArgs e)
+        #region textBox_KeyUp
+        private void textBox_KeyUp(object sender, KeyEventArgs e)
         {
             if (sender is TextBox && e.KeyCode == Keys.Return)
             {

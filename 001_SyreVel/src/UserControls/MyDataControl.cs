@@ -117,7 +117,7 @@ namespace SyreVel.UserControls
 					object companyName = this.memberProperty.CompanyName;
 					this.textBoxCompanyName.Text = companyName.ToString();
 					object companyNumber = this.memberProperty.CompanyNumber;
-					this.textBoxCompanyNumber.Text = DRAVIVOConverter.GHC(companyNumber.ToString());
+					this.textBoxCompanyNumber.Text = DRAVIVOConverter.FormatCompanyNumber(companyNumber.ToString());
 					object companyAgentName = this.memberProperty.CompanyAgentName;
 					this.textBoxCompanyAgentName.Text = companyAgentName.ToString();
 					this.comboBoxFontSize.Text = MyDatas.FontSize.ToString();
@@ -292,7 +292,7 @@ namespace SyreVel.UserControls
 		{
 			if (this.exDataGridViewList.Columns[e.ColumnIndex].Name == "Phone")
 			{
-				e.Value = DRAVIVOConverter.GHP(e.Value);
+				e.Value = DRAVIVOConverter.FormatPhone(e.Value);
 				e.FormattingApplied = true;
 			}
 		}
@@ -303,7 +303,7 @@ namespace SyreVel.UserControls
 			if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && this.exDataGridViewList.Columns[e.ColumnIndex].Name == "Del")
 			{
 				string phone = this.exDataGridViewList.Rows[e.RowIndex].Cells["Phone"].Value.ToString();
-				// The grid shows GHP-formatted numbers, so the raw value is reduced to digits
+				// The grid shows FormatPhone-formatted numbers, so the raw value is reduced to digits
 				// before it is sent for deletion.
 				phone = DRAVIVOConverter.ToPhoneOnlyNumber(phone);
 				DataTable dataTable = MemberAction.P_Delete_MemberPhone(AccessUserData.AccessUserDataClass.MemberProperty.MemberNum, phone);

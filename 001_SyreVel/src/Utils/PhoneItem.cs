@@ -13,7 +13,7 @@ namespace SyreVel.Utils
             if (number != null)
             {
                 PhoneNumber = number.ToString();
-                PhoneNumber = CyraTro.DRAVIVOConverter.GHP(PhoneNumber);
+                PhoneNumber = CyraTro.DRAVIVOConverter.FormatPhone(PhoneNumber);
             }
             
         }
