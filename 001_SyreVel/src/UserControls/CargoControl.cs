@@ -596,20 +596,20 @@ namespace SyreVel.UserControls
                     // Only one method checkbox is ticked here, and the others are not cleared
                     // first. A box left ticked from an earlier order stays ticked, unless the
                     // stored value matches none of the four names.
-                    string text3 = order.LoadingType.ToString();
-                    if (text3 == "지게차")
+                    string loadingType = order.LoadingType.ToString();
+                    if (loadingType == "지게차")
                     {
                         this.checkBoxLoadingTypeJI.Checked = true;
                     }
-                    else if (text3 == "수작업")
+                    else if (loadingType == "수작업")
                     {
                         this.checkBoxLoadingTypeSu.Checked = true;
                     }
-                    else if (text3 == "호이스트")
+                    else if (loadingType == "호이스트")
                     {
                         this.checkBoxLoadingTypeHo.Checked = true;
                     }
-                    else if (text3 == "크레인")
+                    else if (loadingType == "크레인")
                     {
                         this.checkBoxLoadingTypeKu.Checked = true;
                     }
@@ -620,20 +620,20 @@ namespace SyreVel.UserControls
                         this.checkBoxLoadingTypeHo.Checked = false;
                         this.checkBoxLoadingTypeKu.Checked = false;
                     }
-                    string text4 = order.UnloadingType.ToString();
-                    if (text4 == "지게차")
+                    string unloadingType = order.UnloadingType.ToString();
+                    if (unloadingType == "지게차")
                     {
                         this.checkBoxUnloadingTypeJi.Checked = true;
                     }
-                    else if (text4 == "수작업")
+                    else if (unloadingType == "수작업")
                     {
                         this.checkBoxUnloadingTypeSu.Checked = true;
                     }
-                    else if (text4 == "호이스트")
+                    else if (unloadingType == "호이스트")
                     {
                         this.checkBoxUnloadingTypeHo.Checked = true;
                     }
-                    else if (text4 == "크레인")
+                    else if (unloadingType == "크레인")
                     {
                         this.checkBoxUnloadingTypeKu.Checked = true;
                     }
@@ -911,7 +911,7 @@ namespace SyreVel.UserControls
             else
             {
                 this.Cursor = Cursors.WaitCursor;
-                object[] objArray = new object[] { this.exDataGridViewList, this.dateTimePickerSearchDate.Value.ToString("yyyy-MM-dd"), this.dateTimePickerToSearchDate.Value.ToString("yyyy-MM-dd") };
+                object[] argument = new object[] { this.exDataGridViewList, this.dateTimePickerSearchDate.Value.ToString("yyyy-MM-dd"), this.dateTimePickerToSearchDate.Value.ToString("yyyy-MM-dd") };
                 // While a search is still running, a second click starts nothing. The button is
                 // still coloured as if it were pressed.
                 if (!this.backgroundWorker1.IsBusy)
@@ -919,7 +919,7 @@ namespace SyreVel.UserControls
                     // The text filter box is cleared because a reload replaces the DataSource, and
                     // any earlier RowFilter no longer applies.
                     this.textBoxDriverSearchValue.Text = "";
-                    this.backgroundWorker1.RunWorkerAsync(objArray);
+                    this.backgroundWorker1.RunWorkerAsync(argument);
                 }
                 this.buttonStateAll.ForeColor = Color.Crimson;
                 this.Cursor = Cursors.Default;
@@ -991,13 +991,13 @@ namespace SyreVel.UserControls
                     this.textBoxUnloadingArea.Text = this.orderProperty.UnloadingArea.ToString();
                     // Convert.ToDateTime throws on a null-free but unparseable value. It returns
                     // DateTime.MinValue for null, which is below the picker's minimum.
-                    DateTime time = Convert.ToDateTime(this.orderProperty.LoadingDate);
-                    DateTime time2 = Convert.ToDateTime(this.orderProperty.UnloadingDate);
+                    DateTime loadingDate = Convert.ToDateTime(this.orderProperty.LoadingDate);
+                    DateTime unloadingDate = Convert.ToDateTime(this.orderProperty.UnloadingDate);
                     // Setting the loading date first lets its handler run with the old unloading
                     // date. The unloading date is then set and its shortcut boxes are worked out
                     // again against the new loading date.
-                    this.dateTimePickerLoadingDate.Value = time;
-                    this.dateTimePickerUnloadingDate.Value = time2;
+                    this.dateTimePickerLoadingDate.Value = loadingDate;
+                    this.dateTimePickerUnloadingDate.Value = unloadingDate;
                     this.comboBoxLSiDo.Text = "";
                     this.comboBoxUSiDo.Text = "";
                     this.textBoxMemo.Text = this.orderProperty.Memo.ToString();
@@ -1124,20 +1124,20 @@ namespace SyreVel.UserControls
                         this.comboBoxOrderUnLoadingTime.Text = "";
                         this.checkBoxUnMin30.Checked = false;
                     }
-                    string text3 = this.orderProperty.LoadingType.ToString();
-                    if (text3 == "지게차")
+                    string loadingType = this.orderProperty.LoadingType.ToString();
+                    if (loadingType == "지게차")
                     {
                         this.checkBoxLoadingTypeJI.Checked = true;
                     }
-                    else if (text3 == "수작업")
+                    else if (loadingType == "수작업")
                     {
                         this.checkBoxLoadingTypeSu.Checked = true;
                     }
-                    else if (text3 == "호이스트")
+                    else if (loadingType == "호이스트")
                     {
                         this.checkBoxLoadingTypeHo.Checked = true;
                     }
-                    else if (text3 == "크레인")
+                    else if (loadingType == "크레인")
                     {
                         this.checkBoxLoadingTypeKu.Checked = true;
                     }
@@ -1148,20 +1148,20 @@ namespace SyreVel.UserControls
                         this.checkBoxLoadingTypeHo.Checked = false;
                         this.checkBoxLoadingTypeKu.Checked = false;
                     }
-                    string text4 = this.orderProperty.UnloadingType.ToString();
-                    if (text4 == "지게차")
+                    string unloadingType = this.orderProperty.UnloadingType.ToString();
+                    if (unloadingType == "지게차")
                     {
                         this.checkBoxUnloadingTypeJi.Checked = true;
                     }
-                    else if (text4 == "수작업")
+                    else if (unloadingType == "수작업")
                     {
                         this.checkBoxUnloadingTypeSu.Checked = true;
                     }
-                    else if (text4 == "호이스트")
+                    else if (unloadingType == "호이스트")
                     {
                         this.checkBoxUnloadingTypeHo.Checked = true;
                     }
-                    else if (text4 == "크레인")
+                    else if (unloadingType == "크레인")
                     {
                         this.checkBoxUnloadingTypeKu.Checked = true;
                     }
@@ -1181,10 +1181,10 @@ namespace SyreVel.UserControls
                     this.comboBoxConnectPhone.Text = "";
                     this.textBoxLoadingAreaConnectPhone.Text = "";
                     this.textBoxUnLoadingAreaConnectPhone.Text = "";
-                    int num = -1;
+                    int condition = -1;
                     // The extra contact details are read only when GetOrderCondtion returns true.
                     // Otherwise the three phone fields stay cleared.
-                    if (OrderConditionCheck.GetOrderCondtion(this.orderIndex, out num))
+                    if (OrderConditionCheck.GetOrderCondtion(this.orderIndex, out condition))
                     {
                         table = OrderAction.P_Select_OrderSubMemberOrderExtends(this.orderIndex);
                         if ((table != null) && (table.Rows.Count > 0))
