@@ -376,16 +376,16 @@ namespace SyreVel.UserControls
             object CustomerCode = AccessUserDataClass.MemberProperty.MemberNum;
 
             object ChargeMemberCode = AccessUserDataClass.MemberProperty.MemberNum;
-            object ChargeName = string.Empty;
+            object cargoID = string.Empty;
             // Only the digits of the phone number are sent.
-            object ChargePhone = DRAVIVOConverter.ToPhoneOnlyNumber(this.comboBoxConnectPhone.Text);
-            object ChargeEtc = string.Empty;
-            object Farecategory = string.Empty;
-            object Vehicle = string.Empty;
-            object Vehicle_Kind = string.Empty;
-            object Refrigerated = string.Empty;
-            object Option = string.Empty;
-            object fly = 0;
+            object custTel = DRAVIVOConverter.ToPhoneOnlyNumber(this.comboBoxConnectPhone.Text);
+            object custCompanyNumber = string.Empty;
+            object custCompanyAddress = string.Empty;
+            object custCompanyFax = string.Empty;
+            object custCompanyEmail = string.Empty;
+            object custCompanyBizKind = string.Empty;
+            object custCompanyBizType = string.Empty;
+            object round = 0;
 
             object LoadingDate = this.dateTimePickerLoadingDate.Value.ToString("yyyy-MM-dd");
             object LoadingTimeStr = string.Empty;
@@ -522,11 +522,11 @@ namespace SyreVel.UserControls
             // The character "만" is removed from the vehicle type text before sending.
             string Car = this.comboBoxCar.Text.Replace("만", "").Trim();
 
-            object Heightlift = 0;
+            object loadingType = 0;
             // The memo is sent with a leading CRLF.
-            object Shipment_Gubun = "\r\n" + this.textBoxMemo.Text;
-            object Mount = this.textBoxWeight.Text;
-            object Leason = "";
+            object goods = "\r\n" + this.textBoxMemo.Text;
+            object goodWeight = this.textBoxWeight.Text;
+            object goodLen = "";
 
             string OrderFee = "0";
 
@@ -535,27 +535,27 @@ namespace SyreVel.UserControls
 
 
             int OrderFeeInt = 0;
-            int DeductionInt = 0;
-            int AssociatedFeeInt = 0;
+            int fee = 0;
+            int commission = 0;
             
             int.TryParse(OrderFee, out OrderFeeInt);
-            int.TryParse(Deduction, out DeductionInt);
-            int.TryParse(AssociatedFee, out AssociatedFeeInt);
+            int.TryParse(Deduction, out fee);
+            int.TryParse(AssociatedFee, out commission);
 
-            object Kind = "인수증";
-            object Tel_Receptionist = "";
-            object Phone_Actual_Transport = string.Empty;
-            object Telephone_Num = string.Empty;
-            object DirectPay = string.Empty;
-            object Transport_Remark = string.Empty;
-            object Cargo_Price = string.Empty;
-            object Transfer_Order = null;
-            object Cargo_Number = string.Empty;
-            object Category = string.Empty;
-            object Frees = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName;
-            object Owner_Number = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber;
-            object Typev_Int = 0;
-            object topdown = 0;
+            object payType = "인수증";
+            object payTime = "";
+            object carnumber = string.Empty;
+            object driverName = string.Empty;
+            object driverTel = string.Empty;
+            object driverCarName = string.Empty;
+            object driverTonName = string.Empty;
+            object driverTonLen = null;
+            object driverCompanyName = string.Empty;
+            object driverCompanyNumber = string.Empty;
+            object centerName = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName;
+            object centerTel = SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber;
+            object isAppView = 0;
+            object connectPhoneView = 0;
             
             // The first call passes one extra trailing empty string. When it throws, the overload
             // without it is used. An exception from the second call is not caught and leaves this
@@ -563,23 +563,23 @@ namespace SyreVel.UserControls
             try
             {
 
-                this.allocationAction.DataSet(CustomerCode, ChargeMemberCode, ChargeName, ChargePhone, ChargeEtc,
-                    Farecategory, Vehicle, Vehicle_Kind, Refrigerated, Option, fly, LoadingDate, LoadingTimeStr,
-                    LoadingArea, UnloadingDate, UnloadingTimeStr, UnloadingArea, LoadingKind, UnLoadingKind, Ton, Car, Heightlift, Shipment_Gubun,
-                    Mount, Leason, DeductionInt, AssociatedFeeInt, Kind, Tel_Receptionist,
-                                Phone_Actual_Transport, Telephone_Num, DirectPay, Transport_Remark, Cargo_Price, Transfer_Order,
-                    Cargo_Number, Category, Frees, Owner_Number, Typev_Int, topdown, "");
+                this.allocationAction.DataSet(CustomerCode, ChargeMemberCode, cargoID, custTel, custCompanyNumber,
+                    custCompanyAddress, custCompanyFax, custCompanyEmail, custCompanyBizKind, custCompanyBizType, round, LoadingDate, LoadingTimeStr,
+                    LoadingArea, UnloadingDate, UnloadingTimeStr, UnloadingArea, LoadingKind, UnLoadingKind, Ton, Car, loadingType, goods,
+                    goodWeight, goodLen, fee, commission, payType, payTime,
+                                carnumber, driverName, driverTel, driverCarName, driverTonName, driverTonLen,
+                    driverCompanyName, driverCompanyNumber, centerName, centerTel, isAppView, connectPhoneView, "");
 
             }
             catch (Exception ex)
             {
 
-                this.allocationAction.DataSet(CustomerCode, ChargeMemberCode, ChargeName, ChargePhone, ChargeEtc,
-                    Farecategory, Vehicle, Vehicle_Kind, Refrigerated, Option, fly, LoadingDate, LoadingTimeStr,
-                    LoadingArea, UnloadingDate, UnloadingTimeStr, UnloadingArea, LoadingKind, UnLoadingKind, Ton, Car, Heightlift, Shipment_Gubun,
-                    Mount, Leason, DeductionInt, AssociatedFeeInt, Kind, Tel_Receptionist,
-                                Phone_Actual_Transport, Telephone_Num, DirectPay, Transport_Remark, Cargo_Price, Transfer_Order,
-                    Cargo_Number, Category, Frees, Owner_Number, Typev_Int, topdown);
+                this.allocationAction.DataSet(CustomerCode, ChargeMemberCode, cargoID, custTel, custCompanyNumber,
+                    custCompanyAddress, custCompanyFax, custCompanyEmail, custCompanyBizKind, custCompanyBizType, round, LoadingDate, LoadingTimeStr,
+                    LoadingArea, UnloadingDate, UnloadingTimeStr, UnloadingArea, LoadingKind, UnLoadingKind, Ton, Car, loadingType, goods,
+                    goodWeight, goodLen, fee, commission, payType, payTime,
+                                carnumber, driverName, driverTel, driverCarName, driverTonName, driverTonLen,
+                    driverCompanyName, driverCompanyNumber, centerName, centerTel, isAppView, connectPhoneView);
 
             }
 

@@ -18,18 +18,18 @@ namespace SyreVel.UserControls
             string MemberNum = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
             string MID = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
             string OrderIndex = Convert.ToString(orderIndex);
-            // Name is filled from comboBoxConnectPhone reduced by ToPhoneOnlyNumber, whereas
+            // custTel is filled from comboBoxConnectPhone reduced by ToPhoneOnlyNumber, whereas
             // OrderUpdate uses ConnectPhoneValue.
-            string Name = CyraTro.DRAVIVOConverter.ToPhoneOnlyNumber(this.comboBoxConnectPhone.Text);
-            string TradeType = string.Empty;
+            string custTel = CyraTro.DRAVIVOConverter.ToPhoneOnlyNumber(this.comboBoxConnectPhone.Text);
+            string custCompanyNumber = string.Empty;
             string OrderType = string.Empty;
             string OrderTypeDetail = string.Empty;
-            string DeptName = string.Empty;
-            string LoadingArea = string.Empty;
-            string UnloadingArea = string.Empty;
-            string OrderPay = string.Empty;
-            string OrderCharge = string.Empty;
-            int OrderPayIsTex = 0;
+            string custCompanyAddress = string.Empty;
+            string custCompanyFax = string.Empty;
+            string custCompanyEmail = string.Empty;
+            string custCompanyBizKind = string.Empty;
+            string custCompanyBizType = string.Empty;
+            int round = 0;
             string LoadingAreaNameDate = dateTimePickerLoadingDate.Value.ToString("yyyy-MM-dd");
             string LoadingAreaNameTime = string.Empty;
             // The placeholder checked here is "상차시간", while OrderUpdate checks "선택". A non-empty
@@ -61,9 +61,9 @@ namespace SyreVel.UserControls
             string UnLoadingAreaNumber = this.textBoxUnloadingArea.Text;
             string LoadingWork = "";
             string UnLoadingWork = "";
-            string OrderCarryingType = this.comboBoxTon.Text;
+            string tonName = this.comboBoxTon.Text;
             // Every "만" is removed, not only a trailing one, and the rest is trimmed.
-            string OrderCarryingWeb = this.comboBoxCar.Text.Replace("만", "").Trim();
+            string carName = this.comboBoxCar.Text.Replace("만", "").Trim();
             // With several boxes checked, the last checked one in Controls order wins. With none
             // checked the work type stays an empty string.
             foreach (Control panel in panelLoadingKind.Controls)
@@ -80,43 +80,43 @@ namespace SyreVel.UserControls
                     UnLoadingWork = ((CheckBox)panel).Text;
                 }
             }
-            int OrderDistance = 0;
+            int loadingType = 0;
             string OrderMemo = this.textBoxMemo.Text;
-            string DriverExchange = string.Empty;
-            string OrderEndMemo = "";
+            string goodWeight = string.Empty;
+            string goodLen = "";
             string CmdType = "0";
             string OrderCarryingLength = "0";
             string OrderCarryingTon = "0";
             int iCmdType = 0;
-            int iOrderCarryingLength = 0;
-            int iOrderCarryingTon = 0;
-            // These parse the constant "0" strings, so the length and ton values sent are always
+            int fee = 0;
+            int commission = 0;
+            // These parse the constant "0" strings, so the fee and commission sent are always
             // 0.
             int.TryParse(CmdType, out iCmdType);
-            int.TryParse(OrderCarryingLength, out iOrderCarryingLength);
-            int.TryParse(OrderCarryingTon, out iOrderCarryingTon);
+            int.TryParse(OrderCarryingLength, out fee);
+            int.TryParse(OrderCarryingTon, out commission);
 
             string RecvType = "인수증";
-            string CompleteImageIndex = "";
-            string Deadline = string.Empty;
-            string DrawingOrderIndex = string.Empty;
-            string CargoOrderIndex = string.Empty;
-            string DoubleType = string.Empty;
-            string TempType = string.Empty;
-            string CallTransType = string.Empty;
-            string CallServiceCode = string.Empty;
+            string payTime = "";
+            string carnumber = string.Empty;
+            string driverName = string.Empty;
+            string driverTel = string.Empty;
+            string driverCarName = string.Empty;
+            string driverTonName = string.Empty;
+            string driverCompanyName = string.Empty;
+            string driverCompanyNumber = string.Empty;
 
             string AssociatedCompany = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName);
             string AssociatedCompanyPhoneNumber = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber);
-            int IsOrder = 0;
+            int isAppView = 0;
 
-            // Cancel sends IsMyOrDeputy as 1 and update sends it as 0.
-            int IsMyOrDeputy = 1; // 제휴사등록
+            // Cancel sends connectPhoneView as 1 and update sends it as 0.
+            int connectPhoneView = 1; // 제휴사등록
 
-            // IsOrder is 1 only when IsAppView equals 1, otherwise 0.
+            // isAppView is 1 only when IsAppView equals 1, otherwise 0.
             if (SyreVel.AccessUserData.AccessUserDataClass.MemberOptionProperty.IsAppView.Equals(1))
             {
-                IsOrder = 1;
+                isAppView = 1;
             }
 
             // If the DataSet overload with the trailing "" argument throws, the same values go to the
@@ -125,69 +125,69 @@ namespace SyreVel.UserControls
             {
                 allocationAction.DataSet(
                     MemberNum, MID,
-                    OrderIndex, Name, TradeType,
-                    DeptName,
-                    LoadingArea, UnloadingArea,
-                    OrderPay, OrderCharge,
-                    OrderPayIsTex,
+                    OrderIndex, custTel, custCompanyNumber,
+                    custCompanyAddress,
+                    custCompanyFax, custCompanyEmail,
+                    custCompanyBizKind, custCompanyBizType,
+                    round,
                     LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
                     UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
                     LoadingWork, UnLoadingWork,
-                    OrderCarryingType, OrderCarryingWeb,
-                    OrderDistance,
+                    tonName, carName,
+                    loadingType,
                     OrderMemo,
-                    DriverExchange,
-                    OrderEndMemo,
-                    iOrderCarryingLength,
-                    iOrderCarryingTon,
+                    goodWeight,
+                    goodLen,
+                    fee,
+                    commission,
                     RecvType,
-                    CompleteImageIndex,
-                    Deadline,
-                    DrawingOrderIndex,
-                    CargoOrderIndex,
-                    DoubleType,
-                    TempType,
+                    payTime,
+                    carnumber,
+                    driverName,
+                    driverTel,
+                    driverCarName,
+                    driverTonName,
                     null,
-                    CallTransType,
-                    CallServiceCode,
+                    driverCompanyName,
+                    driverCompanyNumber,
                     AssociatedCompany,
                     AssociatedCompanyPhoneNumber,
-                    IsOrder,
-                    IsMyOrDeputy,
+                    isAppView,
+                    connectPhoneView,
                     "");
             }catch(Exception es)
             {
                 allocationAction.DataSet(
                     MemberNum, MID,
-                    OrderIndex, Name, TradeType,
-                    DeptName,
-                    LoadingArea, UnloadingArea,
-                    OrderPay, OrderCharge,
-                    OrderPayIsTex,
+                    OrderIndex, custTel, custCompanyNumber,
+                    custCompanyAddress,
+                    custCompanyFax, custCompanyEmail,
+                    custCompanyBizKind, custCompanyBizType,
+                    round,
                     LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
                     UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
                     LoadingWork, UnLoadingWork,
-                    OrderCarryingType, OrderCarryingWeb,
-                    OrderDistance,
+                    tonName, carName,
+                    loadingType,
                     OrderMemo,
-                    DriverExchange,
-                    OrderEndMemo,
-                    iOrderCarryingLength,
-                    iOrderCarryingTon,
+                    goodWeight,
+                    goodLen,
+                    fee,
+                    commission,
                     RecvType,
-                    CompleteImageIndex,
-                    Deadline,
-                    DrawingOrderIndex,
-                    CargoOrderIndex,
-                    DoubleType,
-                    TempType,
+                    payTime,
+                    carnumber,
+                    driverName,
+                    driverTel,
+                    driverCarName,
+                    driverTonName,
                     null,
-                    CallTransType,
-                    CallServiceCode,
+                    driverCompanyName,
+                    driverCompanyNumber,
                     AssociatedCompany,
                     AssociatedCompanyPhoneNumber,
-                    IsOrder,
-                    IsMyOrDeputy);
+                    isAppView,
+                    connectPhoneView);
             }
             
             string errType = "";
@@ -230,16 +230,16 @@ namespace SyreVel.UserControls
             string MemberNum = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
             string MID = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.MemberProperty.MemberNum);
             string OrderIndex = Convert.ToString(orderIndex);
-            string Name = Convert.ToString(ConnectPhoneValue);
-            string TradeType = string.Empty;
+            string custTel = Convert.ToString(ConnectPhoneValue);
+            string custCompanyNumber = string.Empty;
             string OrderType = string.Empty;
             string OrderTypeDetail = string.Empty;
-            string DeptName = string.Empty;
-            string LoadingArea = string.Empty;
-            string UnLoadingArea = string.Empty;
-            string OrderPay = string.Empty;
-            string OrderCharge = string.Empty;
-            int OrderPayIsTex = 0;
+            string custCompanyAddress = string.Empty;
+            string custCompanyFax = string.Empty;
+            string custCompanyEmail = string.Empty;
+            string custCompanyBizKind = string.Empty;
+            string custCompanyBizType = string.Empty;
+            int round = 0;
             string LoadingAreaNameDate = dateTimePickerLoadingDate.Value.ToString("yyyy-MM-dd");
             string LoadingAreaNameTime = string.Empty;
             // The placeholder here is "선택". A chosen hour always gets minutes: "9" becomes "9:00",
@@ -328,8 +328,8 @@ namespace SyreVel.UserControls
             string UnLoadingAreaNumber = textBoxUnloadingArea.Text;
             string LoadingWork = "";
             string UnLoadingWork = "";
-            string OrderCarryingType = comboBoxTon.Text;
-            string OrderCarryingWeb = comboBoxCar.Text.Replace("만", "").Trim();
+            string tonName = comboBoxTon.Text;
+            string carName = comboBoxCar.Text.Replace("만", "").Trim();
             foreach (Control panel in panelLoadingKind.Controls)
             {
                 if (panel is CheckBox && ((CheckBox)panel).Checked)
@@ -344,41 +344,41 @@ namespace SyreVel.UserControls
                     UnLoadingWork = ((CheckBox)panel).Text;
                 }
             }
-            int OrderDistance = 0;
+            int loadingType = 0;
             string OrderMemo = "" + textBoxMemo.Text;
-            // OrderWeight takes the argument position where OrderCancel passes OrderEndMemo.
+            // OrderWeight takes the argument position where OrderCancel passes goodWeight.
             string OrderWeight = textBoxWeight.Text;
-            string DriverExchange = "";
+            string goodLen = "";
 
             string CmdType = "0";
             string OrderCarryingLength = "0";
             string OrderCarryingTon = "0";
             int iCmdType = 0;
-            int iOrderCarryingLength = 0;
-            int iOrderCarryingTon = 0;
+            int fee = 0;
+            int commission = 0;
             int.TryParse(CmdType, out iCmdType);
-            int.TryParse(OrderCarryingLength, out iOrderCarryingLength);
-            int.TryParse(OrderCarryingTon, out iOrderCarryingTon);
+            int.TryParse(OrderCarryingLength, out fee);
+            int.TryParse(OrderCarryingTon, out commission);
 
             string RecvType = "인수증";
-            string CompleteImageIndex = "";
-            string Deadline = string.Empty;
-            string DrawingOrderIndex = string.Empty;
-            string CargoOrderIndex = string.Empty;
-            string DoubleType = string.Empty;
-            string TempType = string.Empty;
-            string CallTransType = string.Empty;
-            string CallServiceCode = string.Empty;
+            string payTime = "";
+            string carnumber = string.Empty;
+            string driverName = string.Empty;
+            string driverTel = string.Empty;
+            string driverCarName = string.Empty;
+            string driverTonName = string.Empty;
+            string driverCompanyName = string.Empty;
+            string driverCompanyNumber = string.Empty;
 
             string AssociatedCompany = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.CenterName);
             string AssociatedCompanyPhoneNumber = Convert.ToString(SyreVel.AccessUserData.AccessUserDataClass.centerProperty.RepresentativeNumber);
-            int IsOrder = 0;
+            int isAppView = 0;
 
-            int IsMyOrDeputy = 0;
+            int connectPhoneView = 0;
 
             if (SyreVel.AccessUserData.AccessUserDataClass.MemberOptionProperty.IsAppView.Equals(1))
             {
-                IsOrder = 1;
+                isAppView = 1;
             }
 
             // Same fallback as in OrderCancel: a throw from the overload with the trailing ""
@@ -387,68 +387,68 @@ namespace SyreVel.UserControls
             {
                 allocationAction.DataSet(
                                 MemberNum, MID,
-                                OrderIndex, Name, TradeType,
-                                DeptName,
-                                LoadingArea, UnLoadingArea,
-                    OrderPay, OrderCharge,
-                    OrderPayIsTex,
+                                OrderIndex, custTel, custCompanyNumber,
+                                custCompanyAddress,
+                                custCompanyFax, custCompanyEmail,
+                    custCompanyBizKind, custCompanyBizType,
+                    round,
                                 LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
                                 UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
                                 LoadingWork, UnLoadingWork,
-                                OrderCarryingType, OrderCarryingWeb,
-                                OrderDistance,
+                                tonName, carName,
+                                loadingType,
                                 OrderMemo, 
-                                OrderWeight, DriverExchange,
-                                iOrderCarryingLength,
-                                iOrderCarryingTon,
+                                OrderWeight, goodLen,
+                                fee,
+                                commission,
                                 RecvType,
-                                CompleteImageIndex,
-                                Deadline,
-                                DrawingOrderIndex,
-                                CargoOrderIndex,
-                                DoubleType,
-                                TempType,
+                                payTime,
+                                carnumber,
+                                driverName,
+                                driverTel,
+                                driverCarName,
+                                driverTonName,
                                 null,
-                                CallTransType,
-                                CallServiceCode,
+                                driverCompanyName,
+                                driverCompanyNumber,
                                 AssociatedCompany,
                                 AssociatedCompanyPhoneNumber,
-                                IsOrder,
-                                IsMyOrDeputy,
+                                isAppView,
+                                connectPhoneView,
                                 "");
             }
             catch(Exception es)
             {
                 allocationAction.DataSet(
                                 MemberNum, MID,
-                                OrderIndex, Name, TradeType,
-                                DeptName,
-                                LoadingArea, UnLoadingArea,
-                    OrderPay, OrderCharge,
-                    OrderPayIsTex,
+                                OrderIndex, custTel, custCompanyNumber,
+                                custCompanyAddress,
+                                custCompanyFax, custCompanyEmail,
+                    custCompanyBizKind, custCompanyBizType,
+                    round,
                                 LoadingAreaNameDate, LoadingAreaNameTime, LoadingAreaNumber,
                                 UnLoadingAreaNameDate, UnLoadingAreaNameTime, UnLoadingAreaNumber,
                                 LoadingWork, UnLoadingWork,
-                                OrderCarryingType, OrderCarryingWeb,
-                                OrderDistance,
+                                tonName, carName,
+                                loadingType,
                                 OrderMemo,
-                                   OrderWeight, DriverExchange,
-                                iOrderCarryingLength,
-                                iOrderCarryingTon,
+                                   OrderWeight, goodLen,
+                                fee,
+                                commission,
                                 RecvType,
-                                CompleteImageIndex,
-                                Deadline,
-                                DrawingOrderIndex,
-                                CargoOrderIndex,
-                                DoubleType,
-                                TempType,
+                                payTime,
+                                carnumber,
+                                driverName,
+                                driverTel,
+                                driverCarName,
+                                driverTonName,
                                 null,
-                                CallTransType,
-                                CallServiceCode,
+                                driverCompanyName,
+                                driverCompanyNumber,
                                 AssociatedCompany,
                                 AssociatedCompanyPhoneNumber,
-                                IsOrder,
-                                IsMyOrDeputy);
+                                isAppView,
+                                connectPhoneView);
             }
 
             
