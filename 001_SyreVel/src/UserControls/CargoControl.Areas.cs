@@ -254,14 +254,14 @@ namespace SyreVel.UserControls
                     area = "";
 
                     //주소입력후 치면
-                    foreach (string ss in areaArr)
+                    foreach (string word in areaArr)
                     {
                         // Typed words already contained in the chosen suggestion are dropped, and
                         // the rest are appended after it. Example: typing "A B X" and picking "A B
                         // C" gives "A B C X".
-                        if (!string.IsNullOrEmpty(ss) && !suggestion.Contains(ss))
+                        if (!string.IsNullOrEmpty(word) && !suggestion.Contains(word))
                         {
-                            area += ss + " ";
+                            area += word + " ";
                         }
                     }
 
@@ -282,18 +282,18 @@ namespace SyreVel.UserControls
                     // repeated spaces left by the merge.
                     if (areaArr.Length >= 3)
                     {
-                        int dong = 1;
+                        int wordCount = 1;
                         this.textBoxLoadingArea.Text = "";
-                        foreach (string zz in areaArr)
+                        foreach (string word in areaArr)
                         {
-                            if (dong < 3)
+                            if (wordCount < 3)
                             {
-                                this.textBoxLoadingArea.Text += " " + zz;
-                                dong++;
+                                this.textBoxLoadingArea.Text += " " + word;
+                                wordCount++;
                             }
                             else
                             {
-                                this.textBoxLoadingArea.Text += " " + zz;
+                                this.textBoxLoadingArea.Text += " " + word;
                             }
                         }
 
@@ -343,11 +343,11 @@ namespace SyreVel.UserControls
             string[] areaArr = area.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
             area = "";
-            foreach (string ss in areaArr)
+            foreach (string word in areaArr)
             {
-                if (!string.IsNullOrEmpty(ss) && !suggestion.Contains(ss))
+                if (!string.IsNullOrEmpty(word) && !suggestion.Contains(word))
                 {
-                    area += ss + " ";
+                    area += word + " ";
                 }
             }
 
@@ -390,7 +390,7 @@ namespace SyreVel.UserControls
 
             if (areaArr.Length >= 3)
             {
-                int dong = 1;
+                int wordCount = 1;
                 if (this.listViewLoadingAreas.Tag.Equals("1"))
                 {
                     this.textBoxLoadingArea.Text = "";
@@ -400,30 +400,30 @@ namespace SyreVel.UserControls
                     this.textBoxUnloadingArea.Text = "";
                 }
 
-                foreach (string zz in areaArr)
+                foreach (string word in areaArr)
                 {
-                    if (dong < 3)
+                    if (wordCount < 3)
                     {
                         if (this.listViewLoadingAreas.Tag.Equals("1"))
                         {
-                            this.textBoxLoadingArea.Text += " " + zz;
+                            this.textBoxLoadingArea.Text += " " + word;
                         }
                         else
                         {
-                            this.textBoxUnloadingArea.Text += " " + zz;
+                            this.textBoxUnloadingArea.Text += " " + word;
                         }
 
-                        dong++;
+                        wordCount++;
                     }
                     else
                     {
                         if (this.listViewLoadingAreas.Tag.Equals("1"))
                         {
-                            this.textBoxLoadingArea.Text += " " + zz;
+                            this.textBoxLoadingArea.Text += " " + word;
                         }
                         else
                         {
-                            this.textBoxUnloadingArea.Text += " " + zz;
+                            this.textBoxUnloadingArea.Text += " " + word;
                         }
                     }
                 }
@@ -694,11 +694,11 @@ namespace SyreVel.UserControls
                 string[] areaArr = area.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                 area = "";
-                foreach (string ss in areaArr)
+                foreach (string word in areaArr)
                 {
-                    if (!string.IsNullOrEmpty(ss) && !suggestion.Contains(ss))
+                    if (!string.IsNullOrEmpty(word) && !suggestion.Contains(word))
                     {
-                        area += ss + " ";
+                        area += word + " ";
                     }
                 }
 
@@ -740,7 +740,7 @@ namespace SyreVel.UserControls
 
                 if (areaArr.Length >= 3)
                 {
-                    int dong = 1;
+                    int wordCount = 1;
                     if (this.listViewLoadingAreas.Tag.Equals("1"))
                     {
                         this.textBoxLoadingArea.Text = "";
@@ -750,30 +750,30 @@ namespace SyreVel.UserControls
                         this.textBoxUnloadingArea.Text = "";
                     }
 
-                    foreach (string zz in areaArr)
+                    foreach (string word in areaArr)
                     {
-                        if (dong < 3)
+                        if (wordCount < 3)
                         {
                             if (this.listViewLoadingAreas.Tag.Equals("1"))
                             {
-                                this.textBoxLoadingArea.Text += " " + zz;
+                                this.textBoxLoadingArea.Text += " " + word;
                             }
                             else
                             {
-                                this.textBoxUnloadingArea.Text += " " + zz;
+                                this.textBoxUnloadingArea.Text += " " + word;
                             }
 
-                            dong++;
+                            wordCount++;
                         }
                         else
                         {
                             if (this.listViewLoadingAreas.Tag.Equals("1"))
                             {
-                                this.textBoxLoadingArea.Text += " " + zz;
+                                this.textBoxLoadingArea.Text += " " + word;
                             }
                             else
                             {
-                                this.textBoxUnloadingArea.Text += " " + zz;
+                                this.textBoxUnloadingArea.Text += " " + word;
                             }
                         }
                     }
