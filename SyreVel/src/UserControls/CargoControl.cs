@@ -665,13 +665,11 @@ namespace SyreVel.UserControls
                 // two-character prefix.
                 if (string.IsNullOrEmpty(this.textBoxLoadingArea.Text.Trim()) || (this.textBoxLoadingArea.Text.Trim().Length < 2))
                 {
-                    OKForm form2 = new OKForm("상차지를 입력해주세요");
-                    form2.ShowDialog();
+                    new OKForm("상차지를 입력해주세요").ShowDialog();
                 }
                 else if (string.IsNullOrEmpty(this.textBoxUnloadingArea.Text.Trim()) || (this.textBoxUnloadingArea.Text.Trim().Length < 2))
                 {
-                    OKForm form3 = new OKForm("하차지를 입력해주세요");
-                    form3.ShowDialog();
+                    new OKForm("하차지를 입력해주세요").ShowDialog();
                 }
                 else
                 {
@@ -723,8 +721,7 @@ namespace SyreVel.UserControls
                     // after the loading region passes.
                     if (!loadingHasSido)
                     {
-                        OKForm form4 = new OKForm("상차지 시/도는 필수입니다");
-                        form4.ShowDialog();
+                        new OKForm("상차지 시/도는 필수입니다").ShowDialog();
                     }
                     else if (unloadingHasSido)
                     {
@@ -843,11 +840,11 @@ namespace SyreVel.UserControls
                                 loadingType = ((CheckBox)control).Text;
                             }
                         }
-                        foreach (Control control2 in this.panelUnLoadingKind.Controls)
+                        foreach (Control control in this.panelUnLoadingKind.Controls)
                         {
-                            if ((control2 is CheckBox) && ((CheckBox)control2).Checked)
+                            if ((control is CheckBox) && ((CheckBox)control).Checked)
                             {
-                                unLoadingType = ((CheckBox)control2).Text;
+                                unLoadingType = ((CheckBox)control).Text;
                             }
                         }
                         int regualtion = 0;
@@ -874,13 +871,11 @@ namespace SyreVel.UserControls
                         // The favourite is stamped with today's date for both the insert and the
                         // loading date. Any chosen date on the form is not stored with it.
                         OrderAction.P_Insert_OrderFavorites(centerNum, memberNum, DateTime.Today.ToString("yyyy-MM-dd"), loadingArea, unloadingArea, DateTime.Today.ToString("yyyy-MM-dd"), pickUpTime, unLoadingTime, loadingType, unLoadingType, weight, lCar, regualtion, orderShowDivision, outMoney, outPayMoney, outAfterMoney, addMemo, orderPaymentData, "");
-                        OKForm form5 = new OKForm("즐겨찾기 등록 완료");
-                        form5.ShowDialog();
+                        new OKForm("즐겨찾기 등록 완료").ShowDialog();
                     }
                     else
                     {
-                        OKForm form4 = new OKForm("하차지 시/도는 필수입니다");
-                        form4.ShowDialog();
+                        new OKForm("하차지 시/도는 필수입니다").ShowDialog();
                     }
                 }
             }
